@@ -346,7 +346,7 @@ namespace FusionControlPanel
                         sr = faultRecordOutFile.CreateText();
                         sr.WriteLine("FUSION Serial No " + _usbSerialNumber);
                         sr.WriteLine("Last Error Index = " + lastFaultIndex);
-                        sr.WriteLine("In Service Time = " + _Fusion.GetParameter(eFusionParam.FC_PARAM_IN_SERVICE_HOURS));
+                        sr.WriteLine("In Service Time = " + _Fusion.GetParameter(eFusionParam.MP309_In_Service_Time));
                         sr.WriteLine(" ");
                         sr.WriteLine("Error Index, Error Time(Hours), Error Code, Error String");
 
@@ -452,7 +452,7 @@ namespace FusionControlPanel
             if (_portConnected)
             {
                 // we only can load cal file for v2.51 and higher
-                uint fwVer = _Fusion.GetParameter(eFusionParam.FC_PARAM_PROCESSOR_FIRMWARE_VERSION);
+                uint fwVer = _Fusion.GetParameter(eFusionParam.MP332_Software_Rev);
                 // Firmware version is compared as an integer, so 251 stands for v2.51.
                 if (fwVer < 251)
                 {
@@ -499,18 +499,18 @@ namespace FusionControlPanel
                             // not 0.
                             foreach (xmlFusionParam fpx in fusionParamXMLObjectLoaded)
                             {
-                                if ((eFusionParam)fpx.Param == eFusionParam.FC_PARAM_FC_BOARD_PART) fcPart = (int)fpx.Value;
-                                if ((eFusionParam)fpx.Param == eFusionParam.FC_PARAM_FC_BOARD_SERIAL_NUM) fcSerial = (int)fpx.Value;
-                                if ((eFusionParam)fpx.Param == eFusionParam.FC_PARAM_GATE_A_BOARD_PART) gateAPart = (int)fpx.Value;
-                                if ((eFusionParam)fpx.Param == eFusionParam.FC_PARAM_GATE_A_BOARD_SERIAL_NUM) gateASerial = (int)fpx.Value;
-                                if ((eFusionParam)fpx.Param == eFusionParam.FC_PARAM_GATE_B_BOARD_PART) gateBPart = (int)fpx.Value;
-                                if ((eFusionParam)fpx.Param == eFusionParam.FC_PARAM_GATE_B_BOARD_SERIAL_NUM) gateBSerial = (int)fpx.Value;
-                                if ((eFusionParam)fpx.Param == eFusionParam.FC_PARAM_GATE_C_BOARD_PART) gateCPart = (int)fpx.Value;
-                                if ((eFusionParam)fpx.Param == eFusionParam.FC_PARAM_GATE_C_BOARD_SERIAL_NUM) gateCSerial = (int)fpx.Value;
-                                if ((eFusionParam)fpx.Param == eFusionParam.FC_PARAM_GATE_D_BOARD_PART) gateDPart = (int)fpx.Value;
-                                if ((eFusionParam)fpx.Param == eFusionParam.FC_PARAM_GATE_D_BOARD_SERIAL_NUM) gateDSerial = (int)fpx.Value;
-                                if ((eFusionParam)fpx.Param == eFusionParam.FC_PARAM_AUX_BOARD_PART) auxPart = (int)fpx.Value;
-                                if ((eFusionParam)fpx.Param == eFusionParam.FC_PARAM_AUX_BOARD_SERIAL_NUM) auxSerial = (int)fpx.Value;
+                                if ((eFusionParam)fpx.Param == eFusionParam.CP614_Board_ID) fcPart = (int)fpx.Value;
+                                if ((eFusionParam)fpx.Param == eFusionParam.CP606_Serial_Number) fcSerial = (int)fpx.Value;
+                                if ((eFusionParam)fpx.Param == eFusionParam.CP619_Module_A_ID) gateAPart = (int)fpx.Value;
+                                if ((eFusionParam)fpx.Param == eFusionParam.CP620_Module_A_Serial_Num) gateASerial = (int)fpx.Value;
+                                if ((eFusionParam)fpx.Param == eFusionParam.CP628_Module_B_ID) gateBPart = (int)fpx.Value;
+                                if ((eFusionParam)fpx.Param == eFusionParam.CP629_Module_B_Serial_Num) gateBSerial = (int)fpx.Value;
+                                if ((eFusionParam)fpx.Param == eFusionParam.CP637_Module_C_ID) gateCPart = (int)fpx.Value;
+                                if ((eFusionParam)fpx.Param == eFusionParam.CP638_Module_C_Serial_Num) gateCSerial = (int)fpx.Value;
+                                if ((eFusionParam)fpx.Param == eFusionParam.CP646_Module_D_ID) gateDPart = (int)fpx.Value;
+                                if ((eFusionParam)fpx.Param == eFusionParam.CP647_Module_D_Serial_Num) gateDSerial = (int)fpx.Value;
+                                if ((eFusionParam)fpx.Param == eFusionParam.CP655_Aux_IO_ID) auxPart = (int)fpx.Value;
+                                if ((eFusionParam)fpx.Param == eFusionParam.CP656_Aux_IO_Serial_Num) auxSerial = (int)fpx.Value;
                             }
 
                  
@@ -520,7 +520,7 @@ namespace FusionControlPanel
                             if (checkBoxCalFC.Checked == true)
                             {
                                 bool cont = true;
-                                if ((fcPart != _Fusion.GetParameter(eFusionParam.FC_PARAM_FC_BOARD_PART)) || (fcSerial != _Fusion.GetParameter(eFusionParam.FC_PARAM_FC_BOARD_SERIAL_NUM)))
+                                if ((fcPart != _Fusion.GetParameter(eFusionParam.CP614_Board_ID)) || (fcSerial != _Fusion.GetParameter(eFusionParam.CP606_Serial_Number)))
                                 {
                                     dr = System.Windows.Forms.MessageBox.Show("On the connected controller, the firing/processor board does not match the board referenced in the file. Continuing may make your system unusable requiring the unit returned to the factory for repair. Select OK to continue or Cancel to abort.", "WARNING!", System.Windows.Forms.MessageBoxButtons.OKCancel);
                                     if (dr == System.Windows.Forms.DialogResult.Cancel) cont = false;
@@ -528,72 +528,72 @@ namespace FusionControlPanel
                                 if (cont)
                                 { 
                                     // use Fusion Function
-                                    _Fusion.ReloadCalData(fusionParamXMLObjectLoaded, CAL_RELOAD.CAL_RELOAD_PROCESSOR);
+                                    _Fusion.ReloadCalData(fusionParamXMLObjectLoaded, CAL_RELOAD.FC);
                                 }
                             }
                             if (checkBoxCalGateA.Checked == true)
                             {
                                 bool cont = true;
-                                if ((gateAPart != _Fusion.GetParameter(eFusionParam.FC_PARAM_GATE_A_BOARD_PART)) || (gateASerial != _Fusion.GetParameter(eFusionParam.FC_PARAM_GATE_A_BOARD_SERIAL_NUM)))
+                                if ((gateAPart != _Fusion.GetParameter(eFusionParam.CP619_Module_A_ID)) || (gateASerial != _Fusion.GetParameter(eFusionParam.CP620_Module_A_Serial_Num)))
                                 {
                                     dr = System.Windows.Forms.MessageBox.Show("On the connected controller, Gate A board does not match the board referenced in the file. Continuing may make your system unusable requiring the unit returned to the factory for repair. Select OK to continue or Cancel to abort.", "WARNING!", System.Windows.Forms.MessageBoxButtons.OKCancel);
                                     if (dr == System.Windows.Forms.DialogResult.Cancel) cont = false;
                                 }
                                 if (cont)
                                 {
-                                    _Fusion.ReloadCalData(fusionParamXMLObjectLoaded, CAL_RELOAD.CAL_RELOAD_GATE_A);
+                                    _Fusion.ReloadCalData(fusionParamXMLObjectLoaded, CAL_RELOAD.GATE_A);
                                 }                                
                             }
                             if (checkBoxCalGateB.Checked == true)
                             {
                                 bool cont = true;
-                                if ((gateBPart != _Fusion.GetParameter(eFusionParam.FC_PARAM_GATE_B_BOARD_PART)) || (gateBSerial != _Fusion.GetParameter(eFusionParam.FC_PARAM_GATE_B_BOARD_SERIAL_NUM)))
+                                if ((gateBPart != _Fusion.GetParameter(eFusionParam.CP628_Module_B_ID)) || (gateBSerial != _Fusion.GetParameter(eFusionParam.CP629_Module_B_Serial_Num)))
                                 {
                                     dr = System.Windows.Forms.MessageBox.Show("On the connected controller, Gate B board does not match the board referenced in the file. Continuing may make your system unusable requiring the unit returned to the factory for repair. Select OK to continue or Cancel to abort.", "WARNING!", System.Windows.Forms.MessageBoxButtons.OKCancel);
                                     if (dr == System.Windows.Forms.DialogResult.Cancel) cont = false;
                                 }
                                 if (cont)
                                 {
-                                    _Fusion.ReloadCalData(fusionParamXMLObjectLoaded, CAL_RELOAD.CAL_RELOAD_GATE_B);
+                                    _Fusion.ReloadCalData(fusionParamXMLObjectLoaded, CAL_RELOAD.GATE_B);
                                 }
                             }
                             if (checkBoxCalGateC.Checked == true)
                             {
                                 bool cont = true;
-                                if ((gateCPart != _Fusion.GetParameter(eFusionParam.FC_PARAM_GATE_C_BOARD_PART)) || (gateCSerial != _Fusion.GetParameter(eFusionParam.FC_PARAM_GATE_C_BOARD_SERIAL_NUM)))
+                                if ((gateCPart != _Fusion.GetParameter(eFusionParam.CP637_Module_C_ID)) || (gateCSerial != _Fusion.GetParameter(eFusionParam.CP638_Module_C_Serial_Num)))
                                 {
                                     dr = System.Windows.Forms.MessageBox.Show("On the connected controller, Gate C board does not match the board referenced in the file. Continuing may make your system unusable requiring the unit returned to the factory for repair. Select OK to continue or Cancel to abort.", "WARNING!", System.Windows.Forms.MessageBoxButtons.OKCancel);
                                     if (dr == System.Windows.Forms.DialogResult.Cancel) cont = false;
                                 }
                                 if (cont)
                                 {
-                                    _Fusion.ReloadCalData(fusionParamXMLObjectLoaded, CAL_RELOAD.CAL_RELOAD_GATE_C);
+                                    _Fusion.ReloadCalData(fusionParamXMLObjectLoaded, CAL_RELOAD.GATE_C);
                                 }
                             }
                             if (checkBoxCalGateD.Checked == true)
                             {
                                 bool cont = true;
-                                if ((gateDPart != _Fusion.GetParameter(eFusionParam.FC_PARAM_GATE_D_BOARD_PART)) || (gateDSerial != _Fusion.GetParameter(eFusionParam.FC_PARAM_GATE_D_BOARD_SERIAL_NUM)))
+                                if ((gateDPart != _Fusion.GetParameter(eFusionParam.CP646_Module_D_ID)) || (gateDSerial != _Fusion.GetParameter(eFusionParam.CP647_Module_D_Serial_Num)))
                                 {
                                     dr = System.Windows.Forms.MessageBox.Show("On the connected controller, Gate D board does not match the board referenced in the file. Continuing may make your system unusable requiring the unit returned to the factory for repair. Select OK to continue or Cancel to abort.", "WARNING!", System.Windows.Forms.MessageBoxButtons.OKCancel);
                                     if (dr == System.Windows.Forms.DialogResult.Cancel) cont = false;
                                 }
                                 if (cont)
                                 {
-                                    _Fusion.ReloadCalData(fusionParamXMLObjectLoaded, CAL_RELOAD.CAL_RELOAD_GATE_D);
+                                    _Fusion.ReloadCalData(fusionParamXMLObjectLoaded, CAL_RELOAD.GATE_D);
                                 }
                             }
                             if (checkBoxCalAuxIO.Checked == true)
                             {
                                 bool cont = true;
-                                if ((auxPart != _Fusion.GetParameter(eFusionParam.FC_PARAM_AUX_BOARD_PART)) || (auxSerial != _Fusion.GetParameter(eFusionParam.FC_PARAM_AUX_BOARD_SERIAL_NUM)))
+                                if ((auxPart != _Fusion.GetParameter(eFusionParam.CP655_Aux_IO_ID)) || (auxSerial != _Fusion.GetParameter(eFusionParam.CP656_Aux_IO_Serial_Num)))
                                 {
                                     dr = System.Windows.Forms.MessageBox.Show("On the connected controller, Aux IO board does not match the board referenced in the file. Continuing may make your system unusable requiring the unit returned to the factory for repair. Select OK to continue or Cancel to abort.", "WARNING!", System.Windows.Forms.MessageBoxButtons.OKCancel);
                                     if (dr == System.Windows.Forms.DialogResult.Cancel) cont = false;
                                 }
                                 if (cont)
                                 {
-                                    _Fusion.ReloadCalData(fusionParamXMLObjectLoaded, CAL_RELOAD.CAL_RELOAD_AUX_IO);
+                                    _Fusion.ReloadCalData(fusionParamXMLObjectLoaded, CAL_RELOAD.AUX);
                                 }                                
                             }
                             // The DC current compensation is checked against the processor board
@@ -601,7 +601,7 @@ namespace FusionControlPanel
                             if (checkBoxCalDCCurrent.Checked == true)
                             {
                                 bool cont = true;
-                                if ((fcPart != _Fusion.GetParameter(eFusionParam.FC_PARAM_FC_BOARD_PART)) || (fcSerial != _Fusion.GetParameter(eFusionParam.FC_PARAM_FC_BOARD_SERIAL_NUM)))
+                                if ((fcPart != _Fusion.GetParameter(eFusionParam.CP614_Board_ID)) || (fcSerial != _Fusion.GetParameter(eFusionParam.CP606_Serial_Number)))
                                 {
                                     dr = System.Windows.Forms.MessageBox.Show("On the connected controller, the firing/processor board does not match the board referenced in the file. Continuing may make your system unusable requiring the unit returned to the factory for repair. Select OK to continue or Cancel to abort.", "WARNING!", System.Windows.Forms.MessageBoxButtons.OKCancel);
                                     if (dr == System.Windows.Forms.DialogResult.Cancel) cont = false;
@@ -611,10 +611,10 @@ namespace FusionControlPanel
                                     // The processor mode is switched to 2 only for the
                                     // compensation reload. The previous mode is read first so it
                                     // can be put back right after.
-                                    uint oldProcMode = _Fusion.GetParameter(eFusionParam.FC_PARAM_PROCESSOR_MODE);
-                                    _Fusion.SetParameter(eFusionParam.FC_PARAM_PROCESSOR_MODE, 2);
-                                    _Fusion.ReloadCalData(fusionParamXMLObjectLoaded, CAL_RELOAD.CAL_RELOAD_PROCESSOR_COMP);
-                                    _Fusion.SetParameter(eFusionParam.FC_PARAM_PROCESSOR_MODE, oldProcMode);
+                                    uint oldProcMode = _Fusion.GetParameter(eFusionParam.SP003_Control_Mode_Zone_1);
+                                    _Fusion.SetParameter(eFusionParam.SP003_Control_Mode_Zone_1, 2);
+                                    _Fusion.ReloadCalData(fusionParamXMLObjectLoaded, CAL_RELOAD.DC);
+                                    _Fusion.SetParameter(eFusionParam.SP003_Control_Mode_Zone_1, oldProcMode);
                                 }                    
                             }
                         }
@@ -651,11 +651,11 @@ namespace FusionControlPanel
                     // Output is dropped to 0 before the mode change. Each device write is followed
                     // by paramDict.SetValue so the local parameter copy holds the same value as
                     // the controller.
-                    _Fusion.SetParameter(eFusionParam.FC_PARAM_DELAY_AFTER_A, (uint)0);
-                    _Fusion.SetParameter(eFusionParam.FC_PARAM_PROCESSOR_MODE, (uint)0);
-                    _Fusion.paramDict[eFusionParam.FC_PARAM_PROCESSOR_MODE].SetValue((int)0);
-                    _Fusion.SetParameter(eFusionParam.FC_PARAM_MODE, (uint)3);
-                    _Fusion.paramDict[eFusionParam.FC_PARAM_MODE].SetValue((int)3);
+                    _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, (uint)0);
+                    _Fusion.SetParameter(eFusionParam.SP003_Control_Mode_Zone_1, (uint)0);
+                    _Fusion.paramDict[eFusionParam.SP003_Control_Mode_Zone_1].SetValue((int)0);
+                    _Fusion.SetParameter(eFusionParam.SP001_Feedback_Type_Zone_1, (uint)3);
+                    _Fusion.paramDict[eFusionParam.SP001_Feedback_Type_Zone_1].SetValue((int)3);
                     Form3 meterEntry = new Form3();
                     double d = 0;
                     uint u = 0;
@@ -664,7 +664,7 @@ namespace FusionControlPanel
                     // The setting is paired with the prompt label: 2000 goes with 20%, 4000 with
                     // 40% and so on, which is 100 units per percent. The output is given 2 s
                     // before the prompt opens.
-                    _Fusion.SetParameter(eFusionParam.FC_PARAM_DELAY_AFTER_A, (uint)2000);
+                    _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, (uint)2000);
                     Thread.Sleep(2000);
                     meterEntry.ShowDialog("Meter Entry 20%", ref d, ref abortCal);
                     if (!abortCal)
@@ -687,7 +687,7 @@ namespace FusionControlPanel
 
                     if (!abortCal)
                     {
-                        _Fusion.SetParameter(eFusionParam.FC_PARAM_DELAY_AFTER_A, (uint)4000);
+                        _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, (uint)4000);
                         Thread.Sleep(2000);
                         meterEntry.ShowDialog("Meter Entry 40%", ref d, ref abortCal);
                         if (!abortCal)
@@ -703,7 +703,7 @@ namespace FusionControlPanel
 
                     if (!abortCal)
                     {
-                        _Fusion.SetParameter(eFusionParam.FC_PARAM_DELAY_AFTER_A, (uint)7000);
+                        _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, (uint)7000);
                         Thread.Sleep(2000);
                         meterEntry.ShowDialog("Meter Entry 70%", ref d, ref abortCal);
                         if (!abortCal)
@@ -719,7 +719,7 @@ namespace FusionControlPanel
 
                     if (!abortCal)
                     {
-                        _Fusion.SetParameter(eFusionParam.FC_PARAM_DELAY_AFTER_A, (uint)8000);
+                        _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, (uint)8000);
                         Thread.Sleep(2000);
                         meterEntry.ShowDialog("Meter Entry 80%", ref d, ref abortCal);
                         if (!abortCal)
@@ -735,7 +735,7 @@ namespace FusionControlPanel
 
                     if (!abortCal)
                     {
-                        _Fusion.SetParameter(eFusionParam.FC_PARAM_DELAY_AFTER_A, (uint)9000);
+                        _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, (uint)9000);
                         Thread.Sleep(2000);
                         meterEntry.ShowDialog("Meter Entry 90%", ref d, ref abortCal);
                         if (!abortCal)
@@ -751,7 +751,7 @@ namespace FusionControlPanel
 
                     if (!abortCal)
                     {
-                        _Fusion.SetParameter(eFusionParam.FC_PARAM_DELAY_AFTER_A, (uint)10000);
+                        _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, (uint)10000);
                         Thread.Sleep(2000);
                         meterEntry.ShowDialog("Meter Entry 100%", ref d, ref abortCal);
                         if (!abortCal)
@@ -767,11 +767,11 @@ namespace FusionControlPanel
                     // Output returns to 0 and the modes are set to 1 and 5 whether or not the
                     // wizard was aborted, so the controller never stays in the mode used for the
                     // wizard. The reset runs only when every step was completed.
-                    _Fusion.SetParameter(eFusionParam.FC_PARAM_DELAY_AFTER_A, (uint)0);
-                    _Fusion.SetParameter(eFusionParam.FC_PARAM_PROCESSOR_MODE, (uint)1);
-                    _Fusion.paramDict[eFusionParam.FC_PARAM_PROCESSOR_MODE].SetValue((int)1);
-                    _Fusion.SetParameter(eFusionParam.FC_PARAM_MODE, (uint)5);
-                    _Fusion.paramDict[eFusionParam.FC_PARAM_MODE].SetValue((int)5);
+                    _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, (uint)0);
+                    _Fusion.SetParameter(eFusionParam.SP003_Control_Mode_Zone_1, (uint)1);
+                    _Fusion.paramDict[eFusionParam.SP003_Control_Mode_Zone_1].SetValue((int)1);
+                    _Fusion.SetParameter(eFusionParam.SP001_Feedback_Type_Zone_1, (uint)5);
+                    _Fusion.paramDict[eFusionParam.SP001_Feedback_Type_Zone_1].SetValue((int)5);
 
                     if (!abortCal) buttonReset_Click(null, null);
 
@@ -801,7 +801,7 @@ namespace FusionControlPanel
         private void button1_Click(object sender, EventArgs e)
         {
             int stuff = 0;
-            stuff = _Fusion.paramDict[eFusionParam.FC_PARAM_PROCESSOR_MODE].GetValue();
+            stuff = _Fusion.paramDict[eFusionParam.SP003_Control_Mode_Zone_1].GetValue();
         }
 
         /// <summary>
@@ -815,10 +815,10 @@ namespace FusionControlPanel
             {
                 try
                 {
-                    uint fs = _Fusion.GetParameter(eFusionParam.FC_PARAM_DELAY_AFTER_A);
+                    uint fs = _Fusion.GetParameter(eFusionParam.SP100_Digital_Setpoint_1);
                     fs = fs + 100;
-                    _Fusion.SetParameter(eFusionParam.FC_PARAM_DELAY_AFTER_A, fs);
-                    _Fusion.paramDict[eFusionParam.FC_PARAM_DELAY_AFTER_A].SetValue((int)fs);
+                    _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, fs);
+                    _Fusion.paramDict[eFusionParam.SP100_Digital_Setpoint_1].SetValue((int)fs);
                 }
                 catch (Exception err)
                 {
@@ -838,10 +838,10 @@ namespace FusionControlPanel
             {
                 try
                 {
-                    uint fs = _Fusion.GetParameter(eFusionParam.FC_PARAM_DELAY_AFTER_A);
+                    uint fs = _Fusion.GetParameter(eFusionParam.SP100_Digital_Setpoint_1);
                     fs = fs - 100;
-                    _Fusion.SetParameter(eFusionParam.FC_PARAM_DELAY_AFTER_A, fs);
-                    _Fusion.paramDict[eFusionParam.FC_PARAM_DELAY_AFTER_A].SetValue((int)fs);
+                    _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, fs);
+                    _Fusion.paramDict[eFusionParam.SP100_Digital_Setpoint_1].SetValue((int)fs);
                 }
                 catch (Exception err)
                 {

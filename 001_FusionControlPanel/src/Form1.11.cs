@@ -224,7 +224,7 @@ namespace FusionControlPanel
                 // test is reading it.
                 timerRTV.Enabled = false;
                 wt3000.Open();
-                eFusionParam _sp100 = eFusionParam.SP_FC_PERCENT_ZONE1;
+                eFusionParam _sp100 = eFusionParam.SP100_Digital_Setpoint_1;
                 string filename = "";
                 // If no zone radio button is checked, the test defaults to the Zone 1 setpoint and
                 // a filename with no zone suffix.
@@ -233,26 +233,26 @@ namespace FusionControlPanel
                 if(this.radioButtonZone1.Checked)
                 {
                     filename = filename + "_Zone" + "1.csv";
-                    _sp100 = eFusionParam.SP_FC_PERCENT_ZONE1;
+                    _sp100 = eFusionParam.SP100_Digital_Setpoint_1;
                     zoneNumber = 1;
 
                 }
                 else if (this.radioButtonZone2.Checked)
                 {
                     filename = filename + "_Zone" + "2.csv";
-                    _sp100 = eFusionParam.SP_FC_PERCENT_ZONE2;
+                    _sp100 = eFusionParam.SP102_Digital_Setpoint_3;
                     zoneNumber = 2;
                 }
                 else if (this.radioButtonZone3.Checked)
                 {
                     filename = filename + "_Zone" + "3.csv";
-                    _sp100 = eFusionParam.SP_FC_PERCENT_ZONE3;
+                    _sp100 = eFusionParam.SP104_Digital_Setpoint_5;
                     zoneNumber = 3;
                 }
                 else if (this.radioButtonZone4.Checked)
                 {
                     filename = filename + "_Zone" + "4.csv";
-                    _sp100 = eFusionParam.SP_FC_PERCENT_ZONE4;
+                    _sp100 = eFusionParam.SP106_Digital_Setpoint_7;
                     zoneNumber = 4;
                 }
                 saveFileDialogCSV.FileName = filename;
@@ -589,7 +589,7 @@ namespace FusionControlPanel
             objects[2] = bResult ? "PASS" : "FAIL";
             // The setpoint column always shows the Zone 1 setpoint, even though this path is only
             // reached for Zone 1.
-            objects[3] = _Fusion.paramDict[eFusionParam.SP_FC_PERCENT_ZONE1].GetFormattedValue();
+            objects[3] = _Fusion.paramDict[eFusionParam.SP100_Digital_Setpoint_1].GetFormattedValue();
             objects[4] = _Fusion.paramDict[eFusionParam.RV_OUTPUTSTATECHANGE_STATE_ZONES].GetFormattedValue();
             objects[5] = _Fusion.paramDict[eFusionParam.RV_GAINWARE_I_PER_PHASE].GetFormattedValue();
             objects[6] = _Fusion.paramDict[eFusionParam.RV_GAINWARE_V].GetFormattedValue();

@@ -282,7 +282,7 @@ namespace FusionControlPanel
 
         /// <summary>
         /// Programming is gated twice. The override dialog must end with anything other than
-        /// Cancel, and the board must report PCB_REVISION of at least 50. A disconnected port only
+        /// Cancel, and the board must report CP613_PCB_Assy_Rev of at least 50. A disconnected port only
         /// shows the no-connection message.
         /// </summary>
         private void ButtonCPLD_Click(object sender, EventArgs e)
@@ -299,7 +299,7 @@ namespace FusionControlPanel
 
                 uint PCBRevision = 0;
 
-                PCBRevision = _Fusion.GetParameter(Fusion.Interface.eFusionParam.PCB_REVISION);
+                PCBRevision = _Fusion.GetParameter(Fusion.Interface.eFusionParam.CP613_PCB_Assy_Rev);
                 if (PCBRevision >= 50)
                 {
                     this.Cursor = Cursors.WaitCursor;
@@ -468,7 +468,7 @@ namespace FusionControlPanel
         }
         /// <summary>
         /// Sends the store-trace command, then reads only the channels whose checkboxes are ticked.
-        /// The status is set to RETRIEVING before the reads and DATA_READY after them. Invoke runs
+        /// The status is set to Capuring before the reads and DataAvailable after them. Invoke runs
         /// the display update on the UI thread, which this method needs when it is called from a
         /// worker thread.
         /// </summary>
@@ -476,7 +476,7 @@ namespace FusionControlPanel
         {
             _Fusion.Command(Fusion.Interface.FUSION_COMMAND.WRITE_SETUP_PARAMETER_STORE_DATATRACE_CMD, 5);
 
-            _TraceStatus = Fusion.Interface.eTraceStatus.RETRIEVING;
+            _TraceStatus = Fusion.Interface.eTraceStatus.TraceStatus_Capuring;
             this.Invoke(new SafeUpdate(this.SafeUpdateTraceDataRetrieve));
 
             if ( checkBoxLineA.Checked )
@@ -550,7 +550,7 @@ namespace FusionControlPanel
 
 
 
-            _TraceStatus = Fusion.Interface.eTraceStatus.DATA_READY;
+            _TraceStatus = Fusion.Interface.eTraceStatus.TraceStatus_DataAvailable;
             this.Invoke( new SafeUpdate( this.SafeUpdateTraceDataRetrieve ) );
         }
 
@@ -573,7 +573,7 @@ namespace FusionControlPanel
             _LoadV_D.Clear();
             _LoadI_D.Clear();
       
-            _TraceStatus = Fusion.Interface.eTraceStatus.IDLE;
+            _TraceStatus = Fusion.Interface.eTraceStatus.TraceStatus_Empty;
             _TraceCaptureDataCount = 0;
 
         }
@@ -894,35 +894,35 @@ namespace FusionControlPanel
         {
             switch (Status)
             {
-                case Fusion.Interface.eTraceStatus.IDLE:
+                case Fusion.Interface.eTraceStatus.TraceStatus_Empty:
                     {
                         _TraceStatus = Status;
                         labelTraceStatus.Text = "No data";
                         break;
                     }
 
-                case Fusion.Interface.eTraceStatus.RETRIEVING:
+                case Fusion.Interface.eTraceStatus.TraceStatus_Capuring:
                     {
                         _TraceStatus = Status;
                         labelTraceStatus.Text = "Capturing...";
                         break;
                     }
 
-                case Fusion.Interface.eTraceStatus.DATA_READY:
+                case Fusion.Interface.eTraceStatus.TraceStatus_DataAvailable:
                     {
                         _TraceStatus = Status;
                         labelTraceStatus.Text = "Data Available";
                         break;
                     }
 
-                case Fusion.Interface.eTraceStatus.WAITING:
+                case Fusion.Interface.eTraceStatus.TraceStatus_WaitingForTrigger:
                     {
                         _TraceStatus = Status;
                         labelTraceStatus.Text = "Waiting for trigger...";
                         break;
                     }
 
-                case Fusion.Interface.eTraceStatus.ENABLED:
+                case Fusion.Interface.eTraceStatus.TraceStatus_CaptureEnabled:
                     {
                         _TraceStatus = Status;
                         labelTraceStatus.Text = "Capture Enabled";

@@ -167,9 +167,9 @@ namespace FusionControlPanel
                 // The trace timer is never left below 2. When the device reports a smaller value,
                 // it is raised to 2 before the capture starts, and the text box is updated to show
                 // the value actually sent.
-                if (_Fusion.GetParameter(Fusion.Interface.eFusionParam.TRACE_TIMER) < 2)
+                if (_Fusion.GetParameter(Fusion.Interface.eFusionParam.XP1853_DataTrace_Cycles) < 2)
                 {
-                    _Fusion.SetParameter(Fusion.Interface.eFusionParam.TRACE_TIMER, 2);
+                    _Fusion.SetParameter(Fusion.Interface.eFusionParam.XP1853_DataTrace_Cycles, 2);
                     this.textBox1853.Text = "2";
                     this.textBox1853.Update();
                 }
@@ -200,9 +200,9 @@ namespace FusionControlPanel
             {
                 // Same timer floor and toggle as the single-capture button, but this one starts
                 // the continuous worker instead.
-                if (_Fusion.GetParameter(Fusion.Interface.eFusionParam.TRACE_TIMER) < 2)
+                if (_Fusion.GetParameter(Fusion.Interface.eFusionParam.XP1853_DataTrace_Cycles) < 2)
                 {
-                    _Fusion.SetParameter(Fusion.Interface.eFusionParam.TRACE_TIMER, 2);
+                    _Fusion.SetParameter(Fusion.Interface.eFusionParam.XP1853_DataTrace_Cycles, 2);
                     this.textBox1853.Text = "2";
                     this.textBox1853.Update();
                 }
@@ -401,14 +401,14 @@ namespace FusionControlPanel
         private void buttonClearTraceData_Click(object sender, EventArgs e)
         {
             clearTraceData();
-            updateTraceStatus(eTraceStatus.NONE);
+            updateTraceStatus(eTraceStatus.TraceStatus_Empty);
         }
 
         private void buttonSaveTraceData_Click(object sender, EventArgs e)
         {
-            // Saving is allowed only after a capture has reached FINISH; in any other state the
+            // Saving is allowed only after a capture has reached DataAvailable; in any other state the
             // click does nothing.
-            if (_TraceStatus == eTraceStatus.FINISH)
+            if (_TraceStatus == eTraceStatus.TraceStatus_DataAvailable)
             {
                 SaveTrace();
             }
@@ -457,14 +457,14 @@ namespace FusionControlPanel
             if (_portConnected)
             {
 
-                // A capture is armed only from NONE or FINISH. Clicking while one is already
-                // RUNNING does nothing. Old data is cleared before the start command so leftover
+                // A capture is armed only from Empty or DataAvailable. Clicking while one is already
+                // CaptureEnabled does nothing. Old data is cleared before the start command so leftover
                 // points never mix with the new capture.
-                if (_TraceStatus == eTraceStatus.NONE || _TraceStatus == eTraceStatus.FINISH)
+                if (_TraceStatus == eTraceStatus.TraceStatus_Empty || _TraceStatus == eTraceStatus.TraceStatus_DataAvailable)
                 {
                     clearTraceData();
                     _Fusion.Command(FUSION_COMMAND.CMD_TRACE_START, 10);
-                    updateTraceStatus(eTraceStatus.RUNNING);
+                    updateTraceStatus(eTraceStatus.TraceStatus_CaptureEnabled);
                 }
             }
             else
@@ -477,17 +477,17 @@ namespace FusionControlPanel
         {
             if (_portConnected)
             {
-                // From RUNNING or FINISH, this sends the trace command with 5 instead of 10 and
-                // resets the status to NONE. In any other state it sends nothing.
-                if (_TraceStatus == eTraceStatus.RUNNING)
+                // From CaptureEnabled or DataAvailable, this sends the trace command with 5 instead of 10 and
+                // resets the status to Empty. In any other state it sends nothing.
+                if (_TraceStatus == eTraceStatus.TraceStatus_CaptureEnabled)
                 {
                     _Fusion.Command(FUSION_COMMAND.CMD_TRACE_START, 5);
-                    updateTraceStatus(eTraceStatus.NONE);
+                    updateTraceStatus(eTraceStatus.TraceStatus_Empty);
                 }
-                else if (_TraceStatus == eTraceStatus.FINISH)
+                else if (_TraceStatus == eTraceStatus.TraceStatus_DataAvailable)
                 {
                     _Fusion.Command(FUSION_COMMAND.CMD_TRACE_START, 5);
-                    updateTraceStatus(eTraceStatus.NONE);
+                    updateTraceStatus(eTraceStatus.TraceStatus_Empty);
                 }
             }
             else
@@ -570,27 +570,27 @@ namespace FusionControlPanel
                 // Each line stats read is skipped while its paired text box has focus. Temperature
                 // stats have no such guard and are read on every tick.
                 if (!this.textBoxSP100.Focused)
-                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.LINE_A_STATS1);
+                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.SP100_Digital_Setpoint_1);
                 if (!this.textBoxSP101.Focused)
-                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.LINE_A_STATS2);
+                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.SP101_Digital_Setpoint_2);
                 if (!this.textBoxSP102.Focused)
-                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.LINE_B_STATS1);
+                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.SP102_Digital_Setpoint_3);
                 if (!this.textBoxSP103.Focused)
-                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.LINE_B_STATS2);
+                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.SP103_Digital_Setpoint_4);
                 if (!this.textBoxSP104.Focused)
-                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.LINE_C_STATS1);
+                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.SP104_Digital_Setpoint_5);
                 if (!this.textBoxSP105.Focused)
-                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.LINE_C_STATS2);
+                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.SP105_Digital_Setpoint_6);
                 if (!this.textBoxSP106.Focused)
-                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.LINE_D_STATS1);
+                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.SP106_Digital_Setpoint_7);
                 if (!this.textBoxSP107.Focused)
-                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.LINE_D_STATS2);
+                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.SP107_Digital_Setpoint_8);
                 _Fusion.UpdateParam(Fusion.Interface.eFusionParam.TEMP_STATS);
 
                 // Ground-leak stats are read only while their box is visible and not focused.
                 if (!this.textBoxSP135.Focused && this.textBoxSP135.Visible)
                 {
-                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.GROUND_LEAK_STATS1);
+                    _Fusion.UpdateParam(Fusion.Interface.eFusionParam.SP135_Comm_Watchdog);
                 }
             }
         }
@@ -637,7 +637,7 @@ namespace FusionControlPanel
             updateTraceStatus(_TraceStatus);
 
             // If the trace is no longer in progress and has finished, offer to save it
-            if (!_TraceCaptureInProgress && _TraceStatus == eTraceStatus.FINISH)
+            if (!_TraceCaptureInProgress && _TraceStatus == eTraceStatus.TraceStatus_DataAvailable)
             {
                 if (MessageBox.Show("Data captured. Would you like to save the results to a file?", "FUSION", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Threading;
 
-using FusionInterface;
 using GrayIris.Utilities;
 using TmctlAPINet;
 
@@ -72,7 +71,7 @@ namespace FusionControlPanel
             this.checkboxAutoScroll = new System.Windows.Forms.CheckBox();
             this.remoteDesktopPictureBox = new System.Windows.Forms.PictureBox();
             this.labelPhone = new System.Windows.Forms.Label();
-            this.linkLabelCCIPOWER = new System.Windows.Forms.LinkLabel();
+            this.linkLabelALRALOR = new System.Windows.Forms.LinkLabel();
             this.labelCopyright = new System.Windows.Forms.Label();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.groupBox12 = new System.Windows.Forms.GroupBox();
@@ -903,6 +902,8 @@ namespace FusionControlPanel
             this.label203 = new System.Windows.Forms.Label();
             this.label202 = new System.Windows.Forms.Label();
             this.buttonCurrentCompWizard = new System.Windows.Forms.Button();
+            this.buttonPlus = new System.Windows.Forms.Button();
+            this.buttonMinus = new System.Windows.Forms.Button();
             this.labelPt5BitVal = new System.Windows.Forms.Label();
             this.labelPt4BitVal = new System.Windows.Forms.Label();
             this.labelPt3BitVal = new System.Windows.Forms.Label();
@@ -984,6 +985,8 @@ namespace FusionControlPanel
             this.buttonCFCalVLo = new System.Windows.Forms.Button();
             this.buttonCFCalVHi = new System.Windows.Forms.Button();
             this.buttonCFLinTest = new System.Windows.Forms.Button();
+            this.buttonLineLoadLinear = new System.Windows.Forms.Button();
+            this.buttonCalibrateLineLoadA = new System.Windows.Forms.Button();
             this.buttonSetpointsEPct = new System.Windows.Forms.Button();
             this.buttonSetpointsDPct = new System.Windows.Forms.Button();
             this.buttonSetpointsCPct = new System.Windows.Forms.Button();

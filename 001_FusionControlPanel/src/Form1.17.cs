@@ -8,7 +8,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 using TmctlAPINet;
 using GrayIris.Utilities;
-using FusionInterface;
 
 namespace FusionControlPanel
 {

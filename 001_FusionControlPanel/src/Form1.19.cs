@@ -11,7 +11,6 @@ using System.Drawing;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Windows.Forms.DataVisualization.Charting;
-using fi = FusionInterface;
 namespace FusionControlPanel
 {
     public partial class Form1 : Form

@@ -11,45 +11,6 @@ namespace FusionControlPanel
     {
 
         /// <summary>
-        /// Private variables
-        /// </summary>
-
-        private FusionInterface _Fusion = null;
-        private bool _TraceCaptureInProgress = false;
-        private int _TraceCaptureDataCount = 0;
-        private eTraceStatus _TraceStatus = eTraceStatus.eTrace_Waiting;
-        private ArrayList _ACLine_A = new ArrayList();
-        private ArrayList _ACLine_B = new ArrayList();
-        private ArrayList _ACLine_C = new ArrayList();
-        private ArrayList _ACLine_D = new ArrayList();
-        private ArrayList _LoadV_A = new ArrayList();
-        private ArrayList _LoadI_A = new ArrayList();
-        private ArrayList _LoadV_B = new ArrayList();
-        private ArrayList _LoadI_B = new ArrayList();
-        private ArrayList _LoadV_C = new ArrayList();
-        private ArrayList _LoadI_C = new ArrayList();
-        private ArrayList _LoadV_D = new ArrayList();
-        private ArrayList _LoadI_D = new ArrayList();
-        private System.Windows.Forms.Timer timerRTV;
-        private CheckBox checkBoxGateDriveD;
-        private CheckBox checkBoxGateDriveC;
-        private CheckBox checkBoxGateDriveB;
-        private CheckBox checkBoxGateDriveA;
-        private CheckBox checkBoxLoadI_D;
-        private CheckBox checkBoxLoadI_C;
-        private CheckBox checkBoxLoadI_B;
-        private CheckBox checkBoxLoadV_D;
-        private CheckBox checkBoxLoadV_C;
-        private CheckBox checkBoxLoadV_B;
-        private CheckBox checkBoxLoadI_A;
-        private CheckBox checkBoxLoadV_A;
-        private CheckBox checkBoxLineA;
-        private CheckBox checkBoxLineB;
-        private CheckBox checkBoxLineC;
-        private CheckBox checkBoxLineD;
-        private bool bAbortZero;
-
-        /// <summary>
         /// Called from the run zero offsets button press.
         /// </summary>
         void WorkerMethod_ZeroOffsets()
@@ -131,7 +92,7 @@ namespace FusionControlPanel
         {
             clearTraceData();
             _Fusion.Command( FUSION_COMMAND.FUSION_COMMAND_TRACE_CONTROL, (ushort)FusionInterface.TRACE_COMMAND.TRACE_COMMAND_START_1_CYCLE);
-            _TraceStatus = eTraceStatus.eTrace_Armed;
+            _TraceStatus = eTraceStatus.TraceStatus_WaitingForTrigger;
             Invoke(new SafeUpdate(SafeUpdateTraceDataOnce));
             uint uStatus;
             do
@@ -144,7 +105,7 @@ namespace FusionControlPanel
             } while ((uStatus > 0) && _TraceCaptureInProgress);
 
             _Fusion.Command( FUSION_COMMAND.FUSION_COMMAND_TRACE_CONTROL, (ushort)FusionInterface.TRACE_COMMAND.TRACE_COMMAND_STOP_TRACE);
-            _TraceStatus = eTraceStatus.eTrace_CaptureData;
+            _TraceStatus = eTraceStatus.TraceStatus_Capuring;
             Invoke(new SafeUpdate(SafeUpdateTraceDataOnce));
 
             // If the capture was cancelled while polling, no data is retrieved and the status goes
@@ -152,11 +113,11 @@ namespace FusionControlPanel
             if (_TraceCaptureInProgress)
             {
                 RetrieveTraceData();
-                _TraceStatus = eTraceStatus.eTrace_Complete;
+                _TraceStatus = eTraceStatus.TraceStatus_DataAvailable;
             }
             else
             {
-                _TraceStatus = eTraceStatus.eTrace_Idle;
+                _TraceStatus = eTraceStatus.TraceStatus_Empty;
             }
 
             // This flag is cleared only after retrieval so the UI keeps showing a capture in
@@ -185,7 +146,7 @@ namespace FusionControlPanel
             // channel is selected stops the loop through this term.
             while (bTrace && _TraceCaptureInProgress && (tracecount >= 0))
             {
-                _TraceStatus = eTraceStatus.eTrace_Armed;
+                _TraceStatus = eTraceStatus.TraceStatus_WaitingForTrigger;
                 Invoke(new SafeUpdate(SafeUpdateTraceDataCont));
                 uint uStatus;
                 do
@@ -205,7 +166,7 @@ namespace FusionControlPanel
                 if (bTrace)
                 {
 
-                    _TraceStatus = eTraceStatus.eTrace_CaptureData;
+                    _TraceStatus = eTraceStatus.TraceStatus_Capuring;
                     Invoke(new SafeUpdate(SafeUpdateTraceDataCont));
                     if (checkBoxLineA.Checked)
                     {
@@ -309,7 +270,7 @@ namespace FusionControlPanel
                         // Reaching here means no channel checkbox was ticked, so nothing was read.
                         // A count of -1 ends the outer loop at its next test and the status is
                         // reset to idle.
-                        _TraceStatus = eTraceStatus.eTrace_Idle;
+                        _TraceStatus = eTraceStatus.TraceStatus_Empty;
                         tracecount = -1;
                     }
                     Invoke(new SafeUpdate(SafeUpdateTraceDataCont));
@@ -324,7 +285,7 @@ namespace FusionControlPanel
 
             _Fusion.Command(FUSION_COMMAND.FUSION_COMMAND_TRACE_CONTROL, (ushort)FusionInterface.TRACE_COMMAND.TRACE_COMMAND_STOP_TRACE);
             // Complete is reported only when at least one sample was counted in the last pass.
-            _TraceStatus = _TraceCaptureDataCount > 0 ? eTraceStatus.eTrace_Complete : eTraceStatus.eTrace_Idle;
+            _TraceStatus = _TraceCaptureDataCount > 0 ? eTraceStatus.TraceStatus_DataAvailable : eTraceStatus.TraceStatus_Empty;
 
             // Interpolation is applied only to the four line channels, and only after capture
             // ends, so the counts checked during the loop are the raw line counts.

@@ -1,10 +1,8 @@
 using System.Windows.Forms;
 using System.Data.Common;
-using System.Data.SQLite;
 using System.Timers;
 using Microsoft.VisualBasic;
 using System.IO.Ports;
-using ZENLETIXInterface;
 using ZENLETIX.WT3000;
 using ZENLETIX.Fluke;
 using GrayIris.Utilities;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using TmctlAPINet;
-using FusionInterface;
 using System.Windows.Forms.DataVisualization.Charting;
 
 namespace FusionControlPanel
@@ -752,6 +751,8 @@ namespace FusionControlPanel
             this.tabOEM.Controls.Add(this.groupBox55);
             this.tabOEM.Controls.Add(this.checkBoxOEMCalEnable);
             this.tabOEM.Controls.Add(this.groupBox54);
+            this.tabOEM.Controls.Add(this.buttonPlus);
+            this.tabOEM.Controls.Add(this.buttonMinus);
             this.tabOEM.Controls.Add(this.groupBox50);
             this.tabOEM.Controls.Add(this.groupBox49);
             this.tabOEM.Controls.Add(this.buttonUpdateSpeed);

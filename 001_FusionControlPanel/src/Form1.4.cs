@@ -13,6 +13,7 @@ using System.Windows.Forms.DataVisualization.Charting; //To use Charts for plott
 
 using Fusion.Interface;
 using ZENLETIX.HPTimer;
+using FusionUpdateNS;
 
 using System.Media;
 
@@ -259,7 +260,7 @@ namespace FusionControlPanel
                 uint value=0;
                 if (cbCalibrationEnable.CheckState == CheckState.Checked)
                 {
-                    _Fusion.SetParameter(eFusionParam.FUSION_PARAM_CALTEST_ENABLE,1);
+                    _Fusion.SetParameter(eFusionParam.CAL390Calibration_Enable,1);
                     textBoxSignalValue.Enabled = true;
                     buttonStoreCal.Enabled = true;
 
@@ -267,12 +268,12 @@ namespace FusionControlPanel
                     buttonStoreCurrentCal.Enabled = true;
                     groupBoxDCShunt.Enabled = true;
                     
-                    value = _Fusion.GetParameter(eFusionParam.FUSION_PARAM_CALTEST_SIGNAL);
+                    value = _Fusion.GetParameter(eFusionParam.CAL393Cal_Signal_Value);
                     textBoxSignalValue.Text = String.Format("{0:f0}",value);
                 }
                 else
                 {
-                    _Fusion.SetParameter(eFusionParam.FUSION_PARAM_CALTEST_ENABLE,0);
+                    _Fusion.SetParameter(eFusionParam.CAL390Calibration_Enable,0);
                     textBoxSignalValue.Enabled = false;
                     buttonStoreCal.Enabled = false;
 
@@ -292,7 +293,7 @@ namespace FusionControlPanel
                 // Convert.ToUInt32 throws on non-numeric or negative text. Only empty text is
                 // guarded here.
                 uiValue = Convert.ToUInt32(textBoxSignalValue.Text);
-                _Fusion.SetParameter(eFusionParam.FUSION_PARAM_CALTEST_SIGNAL,uiValue);
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value,uiValue);
             }
         }
 
@@ -304,7 +305,7 @@ namespace FusionControlPanel
                 dCalValue = Convert.ToDouble(textBoxCurrentSignalValue.Text);
 
                 int currentSenseIndex = 0;
-                currentSenseIndex = _Fusion.paramDict[eFusionParam.FUSION_PARAM_PROGRAMSTRING_MODULERATING].GetValue();
+                currentSenseIndex = _Fusion.paramDict[eFusionParam.CP602_Model_Module_Rating].GetValue();
                 // The sense index is the value shifted right by 12. For a 16-bit rating that
                 // leaves 0..15, one entry per slot of the 16-entry table below. For example,
                 // 0x2xxx gives index 2.
@@ -321,7 +322,7 @@ namespace FusionControlPanel
                 // 50. The fraction is truncated by the cast to uint.
                 calSignal = (dCalValue * 500) / VsenseValues[currentSenseIndex];
                 //save setpoint internally
-                _Fusion.SetParameter(eFusionParam.FUSION_PARAM_CALTEST_SIGNAL, (uint)calSignal);
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)calSignal);
             }
         }
 
@@ -338,20 +339,20 @@ namespace FusionControlPanel
                 {
                     try
                     {
-                        _Fusion.GetRTV(ZONE_RTV.STATUSTYPE_1);
-                        _Fusion.GetRTV(ZONE_RTV.VALUES);
+                        _Fusion.GetRTV(ZONE_RTV.SYSTEM);
+                        _Fusion.GetRTV(ZONE_RTV.MODULE);
                         if (checkBoxMonitorSetpoints.Checked)
                         {
-                            _Fusion.GetRTV(ZONE_RTV.SETPOINTVALUES);
+                            _Fusion.GetRTV(ZONE_RTV.SETPOINTS);
                         }
 
-                        _Fusion.GetRTV(ZONE_RTV.ZONE2_STATUS);
-                        _Fusion.GetRTV(ZONE_RTV.ZONE3_STATUS);
-                        _Fusion.GetRTV(ZONE_RTV.ZONE4_STATUS);
-                        _Fusion.GetRTV(ZONE_RTV.RAMP_SOFTSTART_STATUS);
+                        _Fusion.GetRTV(ZONE_RTV.ZONE_2);
+                        _Fusion.GetRTV(ZONE_RTV.ZONE_3);
+                        _Fusion.GetRTV(ZONE_RTV.ZONE_4);
+                        _Fusion.GetRTV(ZONE_RTV.ZONE_1);
 
-                        _Fusion.GetRTV(ZONE_RTV.PROTECTIONSTATUSES);
-                        _Fusion.GetRTV(ZONE_RTV.STATUSTYPE_2);
+                        _Fusion.GetRTV(ZONE_RTV.DNET);
+                        _Fusion.GetRTV(ZONE_RTV.STATUS);
 
                         if (cbCalibrationEnable.Checked == true)
                         {
@@ -436,19 +437,19 @@ namespace FusionControlPanel
 
                     if (yaTabControl1.SelectedTab == tabZone1Monitor)
                     {
-                        startingRampSetpoint = _Fusion.paramDict[eFusionParam.FUSION_PARAM_SETPOINT_ZONE1_SPA1].GetValue();
+                        startingRampSetpoint = _Fusion.paramDict[eFusionParam.SP100_Digital_Setpoint_1].GetValue();
                     }
                     else if (yaTabControl1.SelectedTab == tabZone2Monitor)
                     {
-                        startingRampSetpoint = _Fusion.paramDict[eFusionParam.FUSION_PARAM_SETPOINT_ZONE2_SPA1].GetValue();
+                        startingRampSetpoint = _Fusion.paramDict[eFusionParam.SP102_Digital_Setpoint_3].GetValue();
                     }
                     else if (yaTabControl1.SelectedTab == tabZone3Monitor)
                     {
-                        startingRampSetpoint = _Fusion.paramDict[eFusionParam.FUSION_PARAM_SETPOINT_ZONE3_SPA1].GetValue();
+                        startingRampSetpoint = _Fusion.paramDict[eFusionParam.SP104_Digital_Setpoint_5].GetValue();
                     }
                     else if (yaTabControl1.SelectedTab == tabZone4Monitor)
                     {
-                        startingRampSetpoint = _Fusion.paramDict[eFusionParam.FUSION_PARAM_SETPOINT_ZONE4_SPA1].GetValue();
+                        startingRampSetpoint = _Fusion.paramDict[eFusionParam.SP106_Digital_Setpoint_7].GetValue();
                     }
 
                     // A target within 0.5 of the start counts as already reached, so a no-op ramp
@@ -497,23 +498,23 @@ namespace FusionControlPanel
                     {
                         // Updates the local parameter cache as well as the device, so the
                         // displayed value matches what was sent.
-                        _Fusion.paramDict[eFusionParam.FUSION_PARAM_SETPOINT_ZONE1_SPA1].SetValue((int)dCurrentRampSetpoint);
-                        _Fusion.SetParameter(eFusionParam.FUSION_PARAM_SETPOINT_ZONE1_SPA1, (uint)dCurrentRampSetpoint);
+                        _Fusion.paramDict[eFusionParam.SP100_Digital_Setpoint_1].SetValue((int)dCurrentRampSetpoint);
+                        _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, (uint)dCurrentRampSetpoint);
                     }
                     else if (yaTabControl1.SelectedTab == tabZone2Monitor)
                     {
-                        _Fusion.paramDict[eFusionParam.FUSION_PARAM_SETPOINT_ZONE2_SPA1].SetValue((int)dCurrentRampSetpoint);
-                        _Fusion.SetParameter(eFusionParam.FUSION_PARAM_SETPOINT_ZONE2_SPA1, (uint)dCurrentRampSetpoint);
+                        _Fusion.paramDict[eFusionParam.SP102_Digital_Setpoint_3].SetValue((int)dCurrentRampSetpoint);
+                        _Fusion.SetParameter(eFusionParam.SP102_Digital_Setpoint_3, (uint)dCurrentRampSetpoint);
                     }
                     else if (yaTabControl1.SelectedTab == tabZone3Monitor)
                     {
-                        _Fusion.paramDict[eFusionParam.FUSION_PARAM_SETPOINT_ZONE3_SPA1].SetValue((int)dCurrentRampSetpoint);
-                        _Fusion.SetParameter(eFusionParam.FUSION_PARAM_SETPOINT_ZONE3_SPA1, (uint)dCurrentRampSetpoint);
+                        _Fusion.paramDict[eFusionParam.SP104_Digital_Setpoint_5].SetValue((int)dCurrentRampSetpoint);
+                        _Fusion.SetParameter(eFusionParam.SP104_Digital_Setpoint_5, (uint)dCurrentRampSetpoint);
                     }
                     else if (yaTabControl1.SelectedTab == tabZone4Monitor)
                     {
-                        _Fusion.paramDict[eFusionParam.FUSION_PARAM_SETPOINT_ZONE4_SPA1].SetValue((int)dCurrentRampSetpoint);
-                        _Fusion.SetParameter(eFusionParam.FUSION_PARAM_SETPOINT_ZONE4_SPA1, (uint)dCurrentRampSetpoint);
+                        _Fusion.paramDict[eFusionParam.SP106_Digital_Setpoint_7].SetValue((int)dCurrentRampSetpoint);
+                        _Fusion.SetParameter(eFusionParam.SP106_Digital_Setpoint_7, (uint)dCurrentRampSetpoint);
                     }
                 }
                 // Completion unlocks the ramp inputs and setpoint boxes that stay read-only while
@@ -544,11 +545,11 @@ namespace FusionControlPanel
                 {
                     if (checkBoxDisableProtection.CheckState == CheckState.Checked)
                     {
-                        _Fusion.SetParameter(eFusionParam.FUSION_PARAM_PROTECTIONENABLEFLAGS, (uint)0);
+                        _Fusion.SetParameter(eFusionParam.CAL399Limits_Enable, (uint)0);
                     }
                     else
                     {
-                        _Fusion.SetParameter(eFusionParam.FUSION_PARAM_PROTECTIONENABLEFLAGS, (uint)1);
+                        _Fusion.SetParameter(eFusionParam.CAL399Limits_Enable, (uint)1);
                     }
                 }
                 catch (Exception ex)
@@ -654,7 +655,7 @@ namespace FusionControlPanel
             {
                 try
                 {
-                    mfgProgramRev = _Fusion.GetParameter(eFusionParam.FUSION_PARAM_SOFTWAREREV_NUMBER);
+                    mfgProgramRev = _Fusion.GetParameter(eFusionParam.MP332_Software_Rev);
                     bFlash = true;
                 }
                 catch
@@ -915,19 +916,19 @@ namespace FusionControlPanel
         {
             // The device stores type and leg count starting at 1, while the combo indices start at
             // 0, hence the minus one.
-            comboBoxMFGType.SelectedIndex = _Fusion.paramDict[eFusionParam.FUSION_PARAM_PROGRAMSTRING_UNITTYPE].GetValue() - 1;
-            comboBoxMFGLegsControl.SelectedIndex = _Fusion.paramDict[eFusionParam.FUSION_PARAM_PROGRAMSTRING_NUMLEGS].GetValue() - 1;
+            comboBoxMFGType.SelectedIndex = _Fusion.paramDict[eFusionParam.CP600_Model_Type].GetValue() - 1;
+            comboBoxMFGLegsControl.SelectedIndex = _Fusion.paramDict[eFusionParam.CP601_Legs_Control].GetValue() - 1;
             int value = 0;
-            value = _Fusion.paramDict[eFusionParam.FUSION_PARAM_PROGRAMSTRING_MODULERATING].GetValue();
+            value = _Fusion.paramDict[eFusionParam.CP602_Model_Module_Rating].GetValue();
             textBoxMFGModuleRating.Text = String.Format("{0:X}", value);
 
-            comboBoxMFGComm.SelectedIndex = _Fusion.paramDict[eFusionParam.FUSION_PARAM_PROGRAMSTRING_COMM].GetValue();
+            comboBoxMFGComm.SelectedIndex = _Fusion.paramDict[eFusionParam.CP603_Communications].GetValue();
 
-            value = _Fusion.paramDict[eFusionParam.FUSION_PARAM_PROGRAMSTRING_CONFIGDATA].GetValue();
+            value = _Fusion.paramDict[eFusionParam.CP604_Config_Data].GetValue();
             textBoxMFGConfigData.Text = String.Format("{0:X4}", value);
 
             //Amphenol configuration could be disabled or combo boxes empty
-            value = _Fusion.paramDict[eFusionParam.FUSION_PARAM_PROGRAMSTRING_AUXCFG].GetValue();
+            value = _Fusion.paramDict[eFusionParam.CP605_Aux_Config_Data].GetValue();
             // Both 65535 (all bits set) and 0 mean the auxiliary configuration is off.
             if ((value == 65535) || (value == 0))
             {
@@ -936,7 +937,7 @@ namespace FusionControlPanel
             else comboBoxMFGAuxCfg.SelectedIndex = 1;
 
             //Get the softstart 
-            value = _Fusion.paramDict[eFusionParam.FUSION_PARAM_PROGRAMSTRING_STARTUPSOFTSTARTRATE].GetValue();
+            value = _Fusion.paramDict[eFusionParam.CP618_Special_Product].GetValue();
             // Values outside 0..32000 fall back to the first entry. Values inside that range are
             // used directly as the combo index.
             if ((value < 0) || (value > 32000)) comboBoxMFGSP.SelectedIndex = 0;
@@ -1001,7 +1002,7 @@ namespace FusionControlPanel
             index = (int)Enum.Parse(typeof(eFusionFeedbackType), comboBoxSP001.Text);
             labelSP095.Text = "Analog_SP2_Type";
 
-            if (index == (int)eFusionFeedbackType.EXTERNALFEEDBACK_SENSE)
+            if (index == (int)eFusionFeedbackType.External)
             {
                 labelSP095.Text = "External Feedback\n Analog SP2 Type";
             }
@@ -1021,8 +1022,8 @@ namespace FusionControlPanel
                     _Fusion.Command(FUSION_COMMAND.COMMAND_RESETKWH, (ushort)0);
 
                     //Update fRTV.Forward_Power_Accum_KWH to an unsigned 4-byte int
-                    uint value = _Fusion.GetParameter(eFusionParam.FUSION_RTV_FORWARD_ACCUM_WATTHOURS);
-                    _Fusion.paramDict[eFusionParam.FUSION_RTV_FORWARD_ACCUM_WATTHOURS].SetValue((int)value);
+                    uint value = _Fusion.GetParameter(eFusionParam.MP305_KWh_Used);
+                    _Fusion.paramDict[eFusionParam.MP305_KWh_Used].SetValue((int)value);
                 }
                 catch (Exception ex)
                 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
-using GrayIris.Utilities.FileUtilities;
 using FusionUpdateNS;
 using System.Timers;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -80,60 +79,60 @@ namespace FusionControlPanel
             // and long formats.
             object[] objs = new object[] {dt.Date.ToShortDateString(),
                 dt.ToLongTimeString(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1ControlState].GetFormattedValue() ,
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1FeedbackOutputPct].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1CommandOutputPct].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LinePowerFeedback].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LoadPowerFeedback].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LineVoltage_A].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LoadVoltage_A].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LoadCurrent_A].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LineVoltage_B].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LoadVoltage_B].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LoadCurrent_B].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LineVoltage_C].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LoadVoltage_C].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LoadCurrent_C].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LineVoltage_D].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LoadVoltage_D].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LoadCurrent_D].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LineFreq].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1TempPrimaryFilterCap].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1TempHeatisnk1].GetFormattedValue() ,
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1TempMagnetics1].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1TempOutputFilterInductor].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1Warnings].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone2Warnings].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone3Warnings].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone4Warnings].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eInhibits].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eCommandIO_State].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1CmdDigitalSetpoint1].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1CmdDigitalSetpoint2].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone2CmdDigitalSetpoint1].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone2CmdDigitalSetpoint2].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone3CmdDigitalSetpoint1].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone3CmdDigitalSetpoint2].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone4CmdDigitalSetpoint1].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone4CmdDigitalSetpoint2].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eCmdAnalogSetpoint1].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eCmdAnalogSetpoint2].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone2ControlState].GetFormattedValue() ,
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone2FeedbackOutputPct].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone2CommandOutputPct].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone2LinePowerFeedback].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone2LoadPowerFeedback].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone3ControlState].GetFormattedValue() ,
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone3FeedbackOutputPct].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone3CommandOutputPct].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone3LinePowerFeedback].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone3LoadPowerFeedback].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone4ControlState].GetFormattedValue() ,
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone4FeedbackOutputPct].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone4CommandOutputPct].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone4LinePowerFeedback].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone4LoadPowerFeedback].GetFormattedValue(),
-                _Fusion.paramDict[Fusion.Interface.eFusionParam.eCommandStatus].GetFormattedValue()};
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP248_Controller_State_Zone_1].GetFormattedValue() ,
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP249_Output_Pct_Zone_1].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP250_Output_Cmd_Zone_1].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP252_Feedback_Zone_1].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP245_Load_Power_Zone_1].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP220_Line_Voltage_A].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP221_Load_Voltage_A].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP222_Load_Current_A].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP225_Line_Voltage_B].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP226_Load_Voltage_B].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP227_Load_Current_B].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP230_Line_Voltage_C].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP231_Load_Voltage_C].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP232_Load_Current_C].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP235_Line_Voltage_D].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP236_Load_Voltage_D].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP237_Load_Current_D].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP219_Line_Frequency].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP224_Heatsink_Temp_A].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP229_Heatsink_Temp_B].GetFormattedValue() ,
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP234_Heatsink_Temp_C].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP239_Heatsink_Temp_D].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP256_Warning_Alarm_Zone_1].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP271_Warning_Alarm_Zone_2].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP286_Warning_Alarm_Zone_3].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP301_Warning_Alarm_Zone_4].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP210_Inhibit_Alarm].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP213_Digital_IO_Status].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.SP100_Digital_Setpoint_1].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.SP101_Digital_Setpoint_2].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.SP102_Digital_Setpoint_3].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.SP103_Digital_Setpoint_4].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.SP104_Digital_Setpoint_5].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.SP105_Digital_Setpoint_6].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.SP106_Digital_Setpoint_7].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.SP107_Digital_Setpoint_8].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP202_Analog_SetPt_1].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP205_Analog_SetPt_2].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP263_Controller_State_Zone_2].GetFormattedValue() ,
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP264_Output_Pct_Zone_2].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP265_Output_Cmd_Zone_2].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP267_Feedback_Zone_2].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP260_Load_Power_Zone_2].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP278_Controller_State_Zone_3].GetFormattedValue() ,
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP279_Output_Pct_Zone_3].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP280_Output_Cmd_Zone_3].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP282_Feedback_Zone_3].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP275_Load_Power_Zone_3].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP293_Controller_State_Zone_4].GetFormattedValue() ,
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP294_Output_Pct_Zone_4].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP295_Output_Cmd_Zone_4].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP297_Feedback_Zone_4].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP290_Load_Power_Zone_4].GetFormattedValue(),
+                _Fusion.paramDict[Fusion.Interface.eFusionParam.MP344_ZoneStatus].GetFormattedValue()};
 
             // New rows are inserted at index 0, so the newest reading is always at the top of the
             // grid.
@@ -240,7 +239,7 @@ namespace FusionControlPanel
             // When there is no connection, output type 1 is assumed, which selects the voltage
             // view.
             if(_portConnected)
-            zoneIndex = _Fusion.paramDict[Fusion.Interface.eFusionParam.eZoneOutputType1].GetValue();
+            zoneIndex = _Fusion.paramDict[Fusion.Interface.eFusionParam.SP001_Feedback_Type_Zone_1].GetValue();
             else
             zoneIndex = 1;
             
@@ -305,7 +304,7 @@ namespace FusionControlPanel
                 // The device limits appear to be in tenths of a volt, so they are divided by 10.
                 // Example: 4800 gives a 480 V axis maximum.
                 if (_portConnected)
-                    chartVoltage.ChartAreas["Default"].AxisY.Maximum = _Fusion.paramDict[Fusion.Interface.eFusionParam.eCmdMaxVoltageOut1].GetValue() / 10.0;
+                    chartVoltage.ChartAreas["Default"].AxisY.Maximum = _Fusion.paramDict[Fusion.Interface.eFusionParam.SP008_Full_Scale_Voltage_Zone_1].GetValue() / 10.0;
                 else
                     chartVoltage.ChartAreas["Default"].AxisY.Maximum = 600;
             }
@@ -315,7 +314,7 @@ namespace FusionControlPanel
                 chartVoltage.Series[0].LegendText = "Load Current";
                 chartVoltage.Series[1].LegendText = "Command Current";
                 if (_portConnected)
-                    chartVoltage.ChartAreas["Default"].AxisY.Maximum = _Fusion.paramDict[Fusion.Interface.eFusionParam.eCmdMaxCurrentOut1].GetValue() / 10.0;
+                    chartVoltage.ChartAreas["Default"].AxisY.Maximum = _Fusion.paramDict[Fusion.Interface.eFusionParam.SP009_Full_Scale_Current_Zone_1].GetValue() / 10.0;
                 else
                     chartVoltage.ChartAreas["Default"].AxisY.Maximum = 1200;
             }
@@ -327,7 +326,7 @@ namespace FusionControlPanel
                 // The power limit is scaled by 100 to get watts. Example: 1000 gives a 100000 W
                 // axis, the same value as the disconnected default.
                 if (_portConnected)
-                    chartVoltage.ChartAreas["Default"].AxisY.Maximum = _Fusion.paramDict[Fusion.Interface.eFusionParam.eCmdMaxPowerOut1].GetValue() * 100.0;
+                    chartVoltage.ChartAreas["Default"].AxisY.Maximum = _Fusion.paramDict[Fusion.Interface.eFusionParam.SP010_Full_Scale_Power_Zone_1].GetValue() * 100.0;
                 else
                     chartVoltage.ChartAreas["Default"].AxisY.Maximum = 100000.0;
             }
@@ -396,25 +395,25 @@ namespace FusionControlPanel
         void plotVoltageData()
         {
             // The command output percentage is divided by 10, so a raw 1000 plots as 100.
-            double commandVoltage = _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1CommandOutputPct].GetValue() / 10.0;
+            double commandVoltage = _Fusion.paramDict[Fusion.Interface.eFusionParam.MP250_Output_Cmd_Zone_1].GetValue() / 10.0;
 
             double loadVoltage = 0;
 
             // The load source follows the combo box index directly. Index 3 is plotted without
             // scaling, unlike the other sources.
             if (comboBoxChartMethod.SelectedIndex == 0)
-                loadVoltage = _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LinePowerFeedback].GetValue() / 10.0;
+                loadVoltage = _Fusion.paramDict[Fusion.Interface.eFusionParam.MP252_Feedback_Zone_1].GetValue() / 10.0;
             else if (comboBoxChartMethod.SelectedIndex == 1)
             {
-                loadVoltage = _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LoadVoltage_A].GetValue() / 10.0;
+                loadVoltage = _Fusion.paramDict[Fusion.Interface.eFusionParam.MP221_Load_Voltage_A].GetValue() / 10.0;
             }
             else if (comboBoxChartMethod.SelectedIndex == 2)
             {
-                loadVoltage = _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LoadCurrent_A].GetValue() / 10.0;
+                loadVoltage = _Fusion.paramDict[Fusion.Interface.eFusionParam.MP222_Load_Current_A].GetValue() / 10.0;
             }
             else if (comboBoxChartMethod.SelectedIndex == 3)
             {
-                loadVoltage = _Fusion.paramDict[Fusion.Interface.eFusionParam.eZone1LoadPowerFeedback].GetValue();
+                loadVoltage = _Fusion.paramDict[Fusion.Interface.eFusionParam.MP245_Load_Power_Zone_1].GetValue();
             }
             
             DateTime dt = DateTime.Now;

@@ -153,14 +153,14 @@ namespace FusionControlPanel
                     }                                // finished looping through all group boxes.
 
                     // Now show tabs that apply.
-                    if (_Fusion.GetParameter(eFusionParam.parameterSP156Unsigned) == 1000)
+                    if (_Fusion.GetParameter(eFusionParam.SP156_Digital_Out_1_FX) == 1000)
                     {
                         // The Aux IO tab is shown only when SP156 reads exactly 1000.
                         tabControl1.Controls.Add(tabAuxIO);
                     }
                     // A non-zero CP603 means a network option is present, so the Comms tab
                     // applies. The value is decoded further below.
-                    if (_Fusion.GetParameter(eFusionParam.parameterCP603State) != 0)
+                    if (_Fusion.GetParameter(eFusionParam.CP603_Communications) != 0)
                     {
                         tabControl1.Controls.Add(tabComms);
                     }
@@ -198,7 +198,7 @@ namespace FusionControlPanel
 
                     // CP603 is read a second time here, rather than reusing the value from the tab
                     // check above.
-                    value = _Fusion.GetParameter(eFusionParam.parameterCP603State);
+                    value = _Fusion.GetParameter(eFusionParam.CP603_Communications);
 
                     // USB_RS485
                     if (value == 1)
@@ -321,7 +321,7 @@ namespace FusionControlPanel
                         int fusionFWVersion = 0;
                         // This firmware version number is compared against 196, 200, 349, 355,
                         // 356, 395 and 400 below.
-                        fusionFWVersion = _Fusion.paramDict[eFusionParam.parameterMP332Unsigned].GetValue();
+                        fusionFWVersion = _Fusion.paramDict[eFusionParam.MP332_Software_Rev].GetValue();
 
                         uint cp089Local = _Fusion.GetParameter(eFusionParam.parameterCP089State);     // This is output type; HFC, LFC.
                         uint cp090Local = _Fusion.GetParameter(eFusionParam.parameterCP090State);     // This is physical location of microprocessor board.

@@ -4,12 +4,10 @@ using System.Windows.Forms;
 
 using System.Threading;
 
-using TmctlNet;
 
 using Fusion.Interface;
 using System.Drawing;
 
-using Fusion.Validation;
 
 namespace FusionControlPanel
 {
@@ -80,7 +78,7 @@ namespace FusionControlPanel
             for (x = 1; x < 7; x++)
             {
                 _Fusion.SetParameter(eFusionParam.eFP_VMonSampleCount, x);
-                waitToSettle(1, 6000, out temp1, out temp2);
+                waitToSettle(1, 6000, ref temp1, ref temp2);
                 _Fusion.SetParameter(eFusionParam.eFP_VMonOffset, 0);
             }
 
@@ -91,7 +89,7 @@ namespace FusionControlPanel
             for (x = 6; x != 0; x--)
             {
                 _Fusion.SetParameter(eFusionParam.eFP_VMonSampleCount, x);
-                waitToSettle(1, 6000, out temp1, out temp2);
+                waitToSettle(1, 6000, ref temp1, ref temp2);
                 _Fusion.SetParameter(eFusionParam.eFP_VMonOffset, 0);
             }
 
@@ -110,7 +108,7 @@ namespace FusionControlPanel
             flk.Standby();
             flk.SetSignal(30, 60);
             flk.Run();
-            waitToSettle(1, 6000, out temp1, out temp2);
+            waitToSettle(1, 6000, ref temp1, ref temp2);
             _Fusion.SetParameter(eFusionParam.eFP_VMonOffset, 3000);
 
             _Fusion.SetParameter(eFusionParam.eFP_VMonCalPN, 4);
@@ -120,7 +118,7 @@ namespace FusionControlPanel
             flk.Run();
             // The 600 V step waits with a settle argument of 2.5 instead of the 1 used elsewhere,
             // so the larger step has more room to settle before the offset is written.
-            waitToSettle(2.5, 6000, out temp1, out temp2);
+            waitToSettle(2.5, 6000, ref temp1, ref temp2);
 
             _Fusion.SetParameter(eFusionParam.eFP_VMonOffset, 60000);
 
@@ -137,7 +135,7 @@ namespace FusionControlPanel
             for (x = 1; x < 7; x++)
             {
                 _Fusion.SetParameter(eFusionParam.eFP_VMonSampleCount, x);
-                waitToSettle(1, 6000, out temp1, out temp2);
+                waitToSettle(1, 6000, ref temp1, ref temp2);
                 _Fusion.SetParameter(eFusionParam.eFP_VMonOffset, 0);
             }
 
@@ -146,7 +144,7 @@ namespace FusionControlPanel
             for (x = 6; x != 0; x--)
             {
                 _Fusion.SetParameter(eFusionParam.eFP_VMonSampleCount, x);
-                waitToSettle(1, 6000, out temp1, out temp2);
+                waitToSettle(1, 6000, ref temp1, ref temp2);
                 _Fusion.SetParameter(eFusionParam.eFP_VMonOffset, 0);
             }
 
@@ -163,7 +161,7 @@ namespace FusionControlPanel
             flk.Standby();
             flk.SetSignal(30, 60);
             flk.Run();
-            waitToSettle(1, 6000, out temp1, out temp2);
+            waitToSettle(1, 6000, ref temp1, ref temp2);
             _Fusion.SetParameter(eFusionParam.eFP_VMonOffset, 3000);
 
             _Fusion.SetParameter(eFusionParam.eFP_VMonCalPN, 4);
@@ -171,7 +169,7 @@ namespace FusionControlPanel
             flk.Standby();
             flk.SetSignal(600, 60);
             flk.Run();
-            waitToSettle(2.5, 6000, out temp1, out temp2);
+            waitToSettle(2.5, 6000, ref temp1, ref temp2);
 
             _Fusion.SetParameter(eFusionParam.eFP_VMonOffset, 60000);
 
@@ -817,7 +815,7 @@ namespace FusionControlPanel
                     nip |= d;
 
                     if (_portConnected)
-                        _Fusion.SetParameter(eFusionParam.eFP_LAN_IP_Address, nip);
+                        _Fusion.SetParameter(eFusionParam.SP126_IP_Address_Hi, nip);
                 }
                 else
                 {
@@ -838,7 +836,7 @@ namespace FusionControlPanel
             {
                 if (_portConnected)
                 {
-                    uint nip = _Fusion.GetParameter(eFusionParam.eFP_LAN_IP_Address);
+                    uint nip = _Fusion.GetParameter(eFusionParam.SP126_IP_Address_Hi);
 
                     // Unpacking mirrors validateIPAddress, with the high byte shown as the first
                     // octet.

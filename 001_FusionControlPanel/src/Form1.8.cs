@@ -7,12 +7,6 @@ using System.Threading;
 using GrayIris.Utilities;
 using System.Windows.Forms.DataVisualization.Charting;
 using Fusion.Interface;
-using TMCTL = TmctlAPINet.Tmctl;
-using ErrCode = TmctlAPINet.TMCTL_ERROR_CODE;
-using DACPORT = TmctlAPINet.TMCTL_DAC_OUTPUT_PORT;
-using DACPORTMSK = TmctlAPINet.TMCTL_DAC_OUTPUT_PORT_MASK;
-using SWOPR = TmctlAPINet.TMCTL_SW_OPERATION;
-using SWSTATE = TmctlAPINet.TMCTL_SW_STATE;
 using SERIAL = System.IO.Ports.SerialPort;
 
 namespace FusionControlPanel
@@ -31,8 +25,8 @@ namespace FusionControlPanel
                 timerRTV.Stop();
                 timerFluke.Stop();
                 this.Cursor = Cursors.WaitCursor;
-                _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (UInt32)CAL391.LINE_B);
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (UInt32)CAL392.AB_LOW);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (UInt32)CAL391.LINE_B);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (UInt32)CAL392.AB_LOW);
                 // Lets the channel switch settle before the meter is read.
                 Thread.Sleep(500);
                 
@@ -56,7 +50,7 @@ namespace FusionControlPanel
                 {
                     // If Measure fails, meas stays 0 and an offset of 0 is still written. The
                     // value is sent in hundredths, so 1.234 gives 123.
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, (uint)(meas * 100));
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
                 // Timers restart in the reverse order they were stopped. An exception above would
@@ -78,8 +72,8 @@ namespace FusionControlPanel
                 timerFluke.Stop();
 
                 this.Cursor = Cursors.WaitCursor;
-                _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (UInt32)CAL391.LINE_C);
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (UInt32)CAL392.CD_HIGH);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (UInt32)CAL391.LINE_C);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (UInt32)CAL392.CD_HIGH);
                 Thread.Sleep(500);
                 double meas = 0;
                 // The C channels use meter C unless bUseMeterAOnly is set.
@@ -98,7 +92,7 @@ namespace FusionControlPanel
                     }
                 }
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, (uint)(meas * 100));
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
                 timerFluke.Start();
@@ -117,9 +111,9 @@ namespace FusionControlPanel
                 timerRTV.Stop();
                 timerFluke.Stop();
                 this.Cursor = Cursors.WaitCursor;
-                _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LINE_C);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LINE_C);
                 
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.AB_LOW);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.AB_LOW);
                 Thread.Sleep(500);
                 double meas = 0;
                 if (bUseMeterAOnly)
@@ -137,7 +131,7 @@ namespace FusionControlPanel
                     }
                 }
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, (uint)(meas * 100));
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
                 timerFluke.Start();
@@ -156,8 +150,8 @@ namespace FusionControlPanel
                 timerRTV.Stop();
                 timerFluke.Stop();
                 this.Cursor = Cursors.WaitCursor;
-                _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LINE_D);
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.CD_HIGH);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LINE_D);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CD_HIGH);
                 Thread.Sleep(500);
                 double meas = 0;
                 // The D channels always read meter A, whatever bUseMeterAOnly says.
@@ -166,7 +160,7 @@ namespace FusionControlPanel
                     labelFluke45A.Text = String.Format("{0:f3}", meas);
                 }
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, (uint)(meas * 100));
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
                 timerFluke.Start();
@@ -185,8 +179,8 @@ namespace FusionControlPanel
                 timerRTV.Stop();
                 timerFluke.Stop();
                 this.Cursor = Cursors.WaitCursor;
-                _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LINE_D);
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.AB_LOW);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LINE_D);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.AB_LOW);
 
                 Thread.Sleep(500);
                 double meas = 0;
@@ -195,7 +189,7 @@ namespace FusionControlPanel
                     labelFluke45A.Text = String.Format("{0:f3}", meas);
                 }
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, (uint)(meas * 100));
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
                 timerFluke.Start();
@@ -214,8 +208,8 @@ namespace FusionControlPanel
                 timerRTV.Stop();
                 timerFluke.Stop();
                 this.Cursor = Cursors.WaitCursor;
-                _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LOAD_A);
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.CD_HIGH);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LOAD_A);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CD_HIGH);
 
                 Thread.Sleep(500);
                 double meas = 0;
@@ -225,7 +219,7 @@ namespace FusionControlPanel
                     labelFluke45A.Text = String.Format("{0:f3}", meas);
                 }
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, (uint)(meas * 100));
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
                 timerFluke.Start();
@@ -244,8 +238,8 @@ namespace FusionControlPanel
                 timerRTV.Stop();
                 timerFluke.Stop();
                 this.Cursor = Cursors.WaitCursor;
-                _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LOAD_B);
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.CD_HIGH);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LOAD_B);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CD_HIGH);
                 Thread.Sleep(500);
                 double meas = 0;
                 if (bUseMeterAOnly)
@@ -263,7 +257,7 @@ namespace FusionControlPanel
                     }
                 }
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, (uint)(meas * 100));
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
                 timerFluke.Start();
@@ -282,8 +276,8 @@ namespace FusionControlPanel
                 timerRTV.Stop();
                 timerFluke.Stop();
                 this.Cursor = Cursors.WaitCursor;
-                _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LOAD_C);
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.CD_HIGH);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LOAD_C);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CD_HIGH);
                 Thread.Sleep(500);
                 double meas = 0;
                 if (bUseMeterAOnly)
@@ -301,7 +295,7 @@ namespace FusionControlPanel
                     }
                 }
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, (uint)(meas * 100));
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
                 timerFluke.Start();
@@ -320,8 +314,8 @@ namespace FusionControlPanel
                 timerRTV.Stop();
                 timerFluke.Stop();
                 this.Cursor = Cursors.WaitCursor;
-                _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LOAD_D);
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.CD_HIGH);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LOAD_D);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CD_HIGH);
 
                 Thread.Sleep(500);
                 double meas = 0;
@@ -330,7 +324,7 @@ namespace FusionControlPanel
                     labelFluke45A.Text = String.Format("{0:f3}", meas);
                 }
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, (uint)(meas * 100));
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
                 timerFluke.Start();
@@ -349,8 +343,8 @@ namespace FusionControlPanel
                 timerRTV.Stop();
                 timerFluke.Stop();
                 this.Cursor = Cursors.WaitCursor;
-                _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LOAD_A);
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.AB_LOW);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LOAD_A);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.AB_LOW);
                 Thread.Sleep(500);
                 double meas = 0;
                 if (_fluke45A.Measure(ref meas))
@@ -358,7 +352,7 @@ namespace FusionControlPanel
                     labelFluke45A.Text = String.Format("{0:f3}", meas);
                 }
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, (uint)(meas * 100));
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
                 timerFluke.Start();
@@ -377,8 +371,8 @@ namespace FusionControlPanel
                 timerRTV.Stop();
                 timerFluke.Stop();
                 this.Cursor = Cursors.WaitCursor;
-                _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LOAD_B);
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.AB_LOW);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LOAD_B);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.AB_LOW);
                 Thread.Sleep(500);
                 double meas = 0;
                 if (bUseMeterAOnly)
@@ -396,7 +390,7 @@ namespace FusionControlPanel
                     }
                 }
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, (uint)(meas * 100));
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
                 timerFluke.Start();
@@ -415,8 +409,8 @@ namespace FusionControlPanel
                 timerRTV.Stop();
                 timerFluke.Stop();
                 this.Cursor = Cursors.WaitCursor;
-                _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LOAD_C);
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.AB_LOW);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LOAD_C);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.AB_LOW);
                 Thread.Sleep(500);
                 double meas = 0;
                 if (bUseMeterAOnly)
@@ -434,7 +428,7 @@ namespace FusionControlPanel
                     }
                 }
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, (uint)(meas * 100));
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
                 timerFluke.Start();
@@ -453,8 +447,8 @@ namespace FusionControlPanel
                 timerRTV.Stop();
                 timerFluke.Stop();
                 this.Cursor = Cursors.WaitCursor;
-                _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LOAD_D);
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.AB_LOW);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LOAD_D);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.AB_LOW);
                 Thread.Sleep(500);
                 double meas = 0;
                 if (_fluke45A.Measure(ref meas))
@@ -462,7 +456,7 @@ namespace FusionControlPanel
                     labelFluke45A.Text = String.Format("{0:f3}", meas);
                 }
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, (uint)(meas * 100));
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
                 timerFluke.Start();
@@ -511,29 +505,29 @@ namespace FusionControlPanel
             if (_portConnected)
             {
                 this.Cursor = Cursors.WaitCursor;
-                _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LOAD_D);
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.CD_ZERO_HIGH);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LOAD_D);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CD_ZERO_HIGH);
 
                 Thread.Sleep(3000);
-                _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, 0);
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, 0);
 
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.CD_LOW);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CD_LOW);
                 Thread.Sleep(3000);
-                _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, 0);
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, 0);
 
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.OEM_HIGH);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.OEM_HIGH);
                 Thread.Sleep(3000);
-                _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, 0);
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, 0);
 
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.OEM_MID);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.OEM_MID);
                 Thread.Sleep(3000);
-                _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, 0);
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, 0);
 
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.OEM_LOW);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.OEM_LOW);
                 Thread.Sleep(3000);
-                _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, 0);
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, 0);
 
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.CD_HIGH);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CD_HIGH);
                 
                 this.Cursor = Cursors.Default;
             }
@@ -557,7 +551,7 @@ namespace FusionControlPanel
             timerRTV.Stop();
             this.Cursor = Cursors.WaitCursor;
             // Starts from LINE_A, whichever drives are selected.
-            _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LINE_A);
+            _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LINE_A);
             labelZeroingProgress.Text = "Zeroing Started";
 
             // The abort flag is checked only between gate drives. A drive that has started zeroing
@@ -630,7 +624,7 @@ namespace FusionControlPanel
             return Math.Sqrt(var);
         }
         /// <summary>
-        /// Polls CAL_BUFFER_VALUE about every 20 ms until the last 15 samples have a standard
+        /// Polls FUSION_RTV_ADCSAMPLE about every 20 ms until the last 15 samples have a standard
         /// deviation below threshold. The number of polls is timeoutmSec/20, so 6000 gives 300
         /// polls, plus the 1 s lead-in. Each device read adds to the wall time. Returns true only
         /// when a window settled. avg and stdDev keep the last window computed. If fewer than 16
@@ -649,7 +643,7 @@ namespace FusionControlPanel
 
             for (int i = 0; i < (timeoutmSec/20); i++)
             {
-                intVal = (int)_Fusion.GetParameter(eFusionParam.CAL_BUFFER_VALUE);
+                intVal = (int)_Fusion.GetParameter(eFusionParam.FUSION_RTV_ADCSAMPLE);
                 
                 intArrayList.Add(intVal);
                 // The window only starts judging once it is full. Removing the oldest value keeps
@@ -675,10 +669,10 @@ namespace FusionControlPanel
             // device so the warning shows what was being zeroed.
             if (bSettled == false)
             {
-                CAL391 channel = (CAL391)(int)_Fusion.GetParameter(eFusionParam.CAL_LINE_LOAD_CH);
-                CAL397 line = (CAL397)(int)_Fusion.GetParameter(eFusionParam.CAL_ZERO_LINE_LOAD);
-                CAL392 loadAB_CD = (CAL392)(int)_Fusion.GetParameter(eFusionParam.CAL_AB_CD);
-                int type = _Fusion.paramDict[eFusionParam.CAL_HARD_WARE_TYPE].GetValue();
+                CAL391 channel = (CAL391)(int)_Fusion.GetParameter(eFusionParam.CAL391Cal_Channel);
+                CAL397 line = (CAL397)(int)_Fusion.GetParameter(eFusionParam.CAL397PGA_Gain_Override);
+                CAL392 loadAB_CD = (CAL392)(int)_Fusion.GetParameter(eFusionParam.CAL392Cal_Signal_Select);
+                int type = _Fusion.paramDict[eFusionParam.MP331_Software_ID].GetValue();
                 string strChan = channel.ToString() + ": " + line.ToString() + ": " + loadAB_CD.ToString() +
                     "\nAvg=" + avg + ", StdDev=" + stdDev;
                 bool bOkToShow = true;
@@ -711,7 +705,7 @@ namespace FusionControlPanel
         /// <summary>
         /// Zeroes one gate drive with the offsets locked. Each enabled leg sweeps ranges 1 to 6
         /// with the high setting, then 6 back to 1 with the low setting. After each range settles,
-        /// 0 is written to CAL_OFFSET_AB_CD. The waitToSettle result is ignored, so a range that
+        /// 0 is written to CAL393Cal_Signal_Value. The waitToSettle result is ignored, so a range that
         /// never settles still gets its offset write and the sweep goes on. The method always
         /// returns true.
         /// </summary>
@@ -724,79 +718,79 @@ namespace FusionControlPanel
             this.Cursor = Cursors.WaitCursor;
             // The lock is held for the whole sweep and released only at the end. An exception in
             // between leaves the device LOCKED.
-            _Fusion.SetParameter(eFusionParam.CAL_OFFSET_LOCK, (uint)CAL390.LOCKED);
+            _Fusion.SetParameter(eFusionParam.CAL390Calibration_Enable, (uint)CAL390.LOCKED);
 
             if (checkBoxZeroLine.Checked == true)
             {
-                _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, lineChannel);
-                _Fusion.SetParameter(eFusionParam.CAL_ZERO_LINE_LOAD, (uint)CAL397.LINE);
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.AB_HIGH);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, lineChannel);
+                _Fusion.SetParameter(eFusionParam.CAL397PGA_Gain_Override, (uint)CAL397.LINE);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.AB_HIGH);
                 // Ranges run 1 to 6, since the loop stops before 7.
                 for (i = 1; i < 7; i++)
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_ZERO_LINE_RANGE, i);
+                    _Fusion.SetParameter(eFusionParam.CAL398PGA_Gain_Set, i);
                     waitToSettle(1.0, 6000, ref avg, ref stdDev);
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, 0);
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, 0);
                 }
 
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.AB_ZERO_LOW);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.AB_ZERO_LOW);
                 // Counts down 6 to 1. A uint counter cannot go below 0, so the loop ends on i != 0
                 // rather than on i >= 1.
                 for (i = 6; i != 0; i--)
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_ZERO_LINE_RANGE, i);
+                    _Fusion.SetParameter(eFusionParam.CAL398PGA_Gain_Set, i);
                     waitToSettle(1.0, 6000, ref avg, ref stdDev);
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, 0);
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, 0);
                 }
             }
             if (checkBoxZeroLoad.Checked == true)
             {
-                _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, loadChannel);
-                _Fusion.SetParameter(eFusionParam.CAL_ZERO_LINE_LOAD, (uint)CAL397.LOAD);
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.AB_HIGH);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, loadChannel);
+                _Fusion.SetParameter(eFusionParam.CAL397PGA_Gain_Override, (uint)CAL397.LOAD);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.AB_HIGH);
 
                 for (i = 1; i < 7; i++)
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_ZERO_LINE_RANGE, i);
+                    _Fusion.SetParameter(eFusionParam.CAL398PGA_Gain_Set, i);
                     waitToSettle(1.0, 6000, ref avg, ref stdDev);
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, 0);
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, 0);
                 }
                 
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.AB_ZERO_LOW);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.AB_ZERO_LOW);
 
                 for (i = 6; i != 0; i--)
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_ZERO_LINE_RANGE, i);
+                    _Fusion.SetParameter(eFusionParam.CAL398PGA_Gain_Set, i);
                     waitToSettle(1.0, 6000, ref avg, ref stdDev);
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, 0);
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, 0);
                 }
 
                 // The load leg also runs a differential pass on the CD settings after the
                 // single-ended LOAD passes.
-                _Fusion.SetParameter(eFusionParam.CAL_ZERO_LINE_LOAD, (uint)CAL397.DIFFERENTIAL);
+                _Fusion.SetParameter(eFusionParam.CAL397PGA_Gain_Override, (uint)CAL397.DIFFERENTIAL);
 
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.CD_ZERO_HIGH);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CD_ZERO_HIGH);
                 for (i = 1; i < 7; i++)
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_ZERO_LINE_RANGE, i);
+                    _Fusion.SetParameter(eFusionParam.CAL398PGA_Gain_Set, i);
                     waitToSettle(1.0, 6000, ref avg, ref stdDev);
                     
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, 0);
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, 0);
                 }
 
-                _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.CD_LOW);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CD_LOW);
                 for (i = 6; i != 0; i--)
                 {
-                    _Fusion.SetParameter(eFusionParam.CAL_ZERO_LINE_RANGE, i);
+                    _Fusion.SetParameter(eFusionParam.CAL398PGA_Gain_Set, i);
                     waitToSettle(1.0, 6000, ref avg, ref stdDev);
-                    _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, 0);
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, 0);
                 }
             }
             // Puts the zero mode back to SE_1 and the AB/CD selector back to CD_HIGH, so the
             // device is left in the same state whichever legs ran.
-            _Fusion.SetParameter(eFusionParam.CAL_ZERO_LINE_LOAD, (uint)CAL397.SE_1);
-            _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.CD_HIGH);
-            _Fusion.SetParameter(eFusionParam.CAL_OFFSET_LOCK, (uint)CAL390.UNLOCKED);
+            _Fusion.SetParameter(eFusionParam.CAL397PGA_Gain_Override, (uint)CAL397.SE_1);
+            _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CD_HIGH);
+            _Fusion.SetParameter(eFusionParam.CAL390Calibration_Enable, (uint)CAL390.UNLOCKED);
             this.Cursor = Cursors.Default;
             return ret;
         }
@@ -823,14 +817,14 @@ namespace FusionControlPanel
                         // "Invalid meter value" box before anything is sent to the device.
                         meterVal = Convert.ToDouble(textBoxWPDCLineHiValue.Text);
                         this.Cursor = Cursors.WaitCursor;
-                        _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LINE_D);
-                        _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.CD_HIGH);
+                        _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LINE_D);
+                        _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CD_HIGH);
                         // Waits 5 s after switching the channel before the offset is written.
                         Thread.Sleep(5000);
                         // The meter value is sent in hundredths, truncated toward zero. For
                         // example, 48.127 gives 4812.
                         uint calval = (uint)(meterVal * 100);
-                        _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, calval);
+                        _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, calval);
                         this.Cursor = Cursors.Default;
                     }
                 }
@@ -857,11 +851,11 @@ namespace FusionControlPanel
                         double meterVal = 0;
                         meterVal = Convert.ToDouble(textBoxWPDCLoadHighValue.Text);
                         this.Cursor = Cursors.WaitCursor;
-                        _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LOAD_D);
-                        _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.CD_HIGH);
+                        _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LOAD_D);
+                        _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CD_HIGH);
                         Thread.Sleep(5000);
                         uint calval = (uint)(meterVal * 100);
-                        _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, calval);
+                        _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, calval);
                         this.Cursor = Cursors.Default;
                     }
                 }
@@ -889,18 +883,18 @@ namespace FusionControlPanel
                         double meterVal = 0;
                         meterVal = Convert.ToDouble(textBoxWPDCLineLowValue.Text);
                         this.Cursor = Cursors.WaitCursor;
-                        _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LINE_D);
-                        _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.AB_LOW);
+                        _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LINE_D);
+                        _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.AB_LOW);
                         Thread.Sleep(5000);
                         // The low reading is expected to be negative. Multiplying by -100 makes it
                         // a positive count, and subtracting from UInt32.MaxValue turns that into a
                         // wrapped negative word. For example, -1.23 gives 123, and 4294967295 -
                         // 123 = 4294967172.
                         uint calval = (uint)(meterVal * -100); //This is what we do to calibrate our hardware Low!!!!
-                        // CAL_OFFSET_AB_CD takes a uint, so a negative offset has to be sent in
+                        // CAL393Cal_Signal_Value takes a uint, so a negative offset has to be sent in
                         // this wrapped form.
                         calval = UInt32.MaxValue - calval;
-                        _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, calval);
+                        _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, calval);
                         this.Cursor = Cursors.Default;
                     }
                 }
@@ -927,8 +921,8 @@ namespace FusionControlPanel
                         double meterVal = 0;
                         meterVal = Convert.ToDouble(textBoxWPDCLoadLoValue.Text);
                         this.Cursor = Cursors.WaitCursor;
-                        _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LOAD_D);
-                        _Fusion.SetParameter(eFusionParam.CAL_AB_CD, (uint)CAL392.AB_LOW);
+                        _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LOAD_D);
+                        _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.AB_LOW);
                         Thread.Sleep(5000);
                         // This uses the same wrapped-negative encoding as the line low button. For
                         // example, -0.50 gives 50, and then 4294967245.
@@ -936,7 +930,7 @@ namespace FusionControlPanel
                         // Keep this in step with buttonWPDCLineLow_Click so the line and load low
                         // offsets are encoded the same way.
                         calval = UInt32.MaxValue - calval;
-                        _Fusion.SetParameter(eFusionParam.CAL_OFFSET_AB_CD, calval);
+                        _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, calval);
                         this.Cursor = Cursors.Default;
                     }
                 }
@@ -967,7 +961,7 @@ namespace FusionControlPanel
                 // the last drive.
                 cbCalibrationEnable.Checked = true;
                 Thread.Sleep(100);
-                _Fusion.SetParameter(eFusionParam.CAL_LINE_LOAD_CH, (uint)CAL391.LINE_A);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LINE_A);
                 labelOEMZeroStatus.Text = "Zeroing Started";
                 if (checkBoxOEMGateA.Checked == true)
                 {

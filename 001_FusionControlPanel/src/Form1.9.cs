@@ -51,10 +51,10 @@ namespace FusionControlPanel
                 Thread.Sleep(100);
 
                 // Step 3 Configure the OEM Calibration channel selector.
-                _Fusion.SetParameter(eFusionParam.s391_CalCommand, (uint)channel);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)channel);
 
                 // Step 3a Configure the OEM Calibration signal.
-                _Fusion.SetParameter(eFusionParam.s392_CalSignal, (uint)signal);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)signal);
 
                 // Step 4 Delay to let the system settle down.
                 //        (2 seconds setting time for the Power Supply).
@@ -68,7 +68,7 @@ namespace FusionControlPanel
 
 
                 // Step 6 Adjust the DAC and Gain Values.
-                _Fusion.SetParameter(eFusionParam.s393_CalValue, (uint)(currReading * 100));
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 100));
 
                 // Step 7 Return to normal control.
                 this.cbCalibrationEnable.Checked = false;
@@ -188,10 +188,10 @@ namespace FusionControlPanel
                 this.Cursor = Cursors.WaitCursor;
 
                 // Set Cal Channel to A.
-                _Fusion.SetParameter(eFusionParam.s391_CalCommand, (uint)CAL391.CURRENT_A);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.CURRENT_A);
 
                 // Set Cal signal to high.
-                _Fusion.SetParameter(eFusionParam.s392_CalSignal, (uint)CAL392.CURRENT_HI);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CURRENT_HI);
 
                 // This gives the output half a second to settle on the selected channel and signal
                 // before the meter is read.
@@ -207,7 +207,7 @@ namespace FusionControlPanel
                 }
 
                 // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.s393_CalValue, (uint)(currReading * 1000.0 * 100.0));
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -243,10 +243,10 @@ namespace FusionControlPanel
                 this.Cursor = Cursors.WaitCursor;
 
                 // Set Cal Channel to B.
-                _Fusion.SetParameter(eFusionParam.s391_CalCommand, (uint)CAL391.CURRENT_B);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.CURRENT_B);
 
                 // Set Cal signal to high.
-                _Fusion.SetParameter(eFusionParam.s392_CalSignal, (uint)CAL392.CURRENT_HI);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CURRENT_HI);
 
                 Thread.Sleep(500);
 
@@ -257,7 +257,7 @@ namespace FusionControlPanel
                 }
 
                 // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.s393_CalValue, (uint)(currReading * 1000.0 * 100.0));
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -290,10 +290,10 @@ namespace FusionControlPanel
                 this.Cursor = Cursors.WaitCursor;
 
                 // Set Cal Channel to C.
-                _Fusion.SetParameter(eFusionParam.s391_CalCommand, (uint)CAL391.CURRENT_C);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.CURRENT_C);
 
                 // Set Cal signal to high.
-                _Fusion.SetParameter(eFusionParam.s392_CalSignal, (uint)CAL392.CURRENT_HI);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CURRENT_HI);
 
                 Thread.Sleep(500);
 
@@ -304,7 +304,7 @@ namespace FusionControlPanel
                 }
 
                 // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.s393_CalValue, (uint)(currReading * 1000.0 * 100.0));
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -337,10 +337,10 @@ namespace FusionControlPanel
                 this.Cursor = Cursors.WaitCursor;
 
                 // Set Cal Channel to D.
-                _Fusion.SetParameter(eFusionParam.s391_CalCommand, (uint)CAL391.CURRENT_D);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.CURRENT_D);
 
                 // Set Cal signal to high.
-                _Fusion.SetParameter(eFusionParam.s392_CalSignal, (uint)CAL392.CURRENT_HI);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CURRENT_HI);
 
                 Thread.Sleep(500);
 
@@ -351,7 +351,7 @@ namespace FusionControlPanel
                 }
 
                 // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.s393_CalValue, (uint)(currReading * 1000.0 * 100.0));
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -384,10 +384,10 @@ namespace FusionControlPanel
                 this.Cursor = Cursors.WaitCursor;
 
                 // Set Cal Channel to A.
-                _Fusion.SetParameter(eFusionParam.s391_CalCommand, (uint)CAL391.CURRENT_A);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.CURRENT_A);
 
                 // Set Cal signal to mid.
-                _Fusion.SetParameter(eFusionParam.s392_CalSignal, (uint)CAL392.MID_12);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.MID_12);
 
                 Thread.Sleep(500);
 
@@ -398,7 +398,7 @@ namespace FusionControlPanel
                 }
 
                 // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.s393_CalValue, (uint)(currReading * 1000.0 * 100.0));
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -431,10 +431,10 @@ namespace FusionControlPanel
                 this.Cursor = Cursors.WaitCursor;
 
                 // Set Cal Channel to B.
-                _Fusion.SetParameter(eFusionParam.s391_CalCommand, (uint)CAL391.CURRENT_B);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.CURRENT_B);
 
                 // Set Cal signal to mid.
-                _Fusion.SetParameter(eFusionParam.s392_CalSignal, (uint)CAL392.MID_12);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.MID_12);
 
                 Thread.Sleep(500);
 
@@ -445,7 +445,7 @@ namespace FusionControlPanel
                 }
 
                 // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.s393_CalValue, (uint)(currReading * 1000.0 * 100.0));
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -478,10 +478,10 @@ namespace FusionControlPanel
                 this.Cursor = Cursors.WaitCursor;
 
                 // Set Cal Channel to C.
-                _Fusion.SetParameter(eFusionParam.s391_CalCommand, (uint)CAL391.CURRENT_C);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.CURRENT_C);
 
                 // Set Cal signal to mid.
-                _Fusion.SetParameter(eFusionParam.s392_CalSignal, (uint)CAL392.MID_12);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.MID_12);
 
                 Thread.Sleep(500);
 
@@ -492,7 +492,7 @@ namespace FusionControlPanel
                 }
 
                 // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.s393_CalValue, (uint)(currReading * 1000.0 * 100.0));
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -525,10 +525,10 @@ namespace FusionControlPanel
                 this.Cursor = Cursors.WaitCursor;
 
                 // Set Cal Channel to D.
-                _Fusion.SetParameter(eFusionParam.s391_CalCommand, (uint)CAL391.CURRENT_D);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.CURRENT_D);
 
                 // Set Cal signal to mid.
-                _Fusion.SetParameter(eFusionParam.s392_CalSignal, (uint)CAL392.MID_12);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.MID_12);
 
                 Thread.Sleep(500);
 
@@ -539,7 +539,7 @@ namespace FusionControlPanel
                 }
 
                 // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.s393_CalValue, (uint)(currReading * 1000.0 * 100.0));
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -573,10 +573,10 @@ namespace FusionControlPanel
                 this.Cursor = Cursors.WaitCursor;
 
                 // Set Cal Channel to A.
-                _Fusion.SetParameter(eFusionParam.s391_CalCommand, (uint)CAL391.CURRENT_A);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.CURRENT_A);
 
                 // Set Cal signal to low.
-                _Fusion.SetParameter(eFusionParam.s392_CalSignal, (uint)CAL392.LO_20);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.LO_20);
 
                 Thread.Sleep(500);
 
@@ -587,7 +587,7 @@ namespace FusionControlPanel
                 }
 
                 // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.s393_CalValue, (uint)(currReading * 1000.0 * 100.0));
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -620,10 +620,10 @@ namespace FusionControlPanel
                 this.Cursor = Cursors.WaitCursor;
 
                 // Set Cal Channel to B.
-                _Fusion.SetParameter(eFusionParam.s391_CalCommand, (uint)CAL391.CURRENT_B);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.CURRENT_B);
 
                 // Set Cal signal to low.
-                _Fusion.SetParameter(eFusionParam.s392_CalSignal, (uint)CAL392.LO_20);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.LO_20);
 
                 Thread.Sleep(500);
 
@@ -634,7 +634,7 @@ namespace FusionControlPanel
                 }
 
                 // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.s393_CalValue, (uint)(currReading * 1000.0 * 100.0));
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -667,10 +667,10 @@ namespace FusionControlPanel
                 this.Cursor = Cursors.WaitCursor;
 
                 // Set Cal Channel to C.
-                _Fusion.SetParameter(eFusionParam.s391_CalCommand, (uint)CAL391.CURRENT_C);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.CURRENT_C);
 
                 // Set Cal signal to low.
-                _Fusion.SetParameter(eFusionParam.s392_CalSignal, (uint)CAL392.LO_20);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.LO_20);
 
                 Thread.Sleep(500);
 
@@ -681,7 +681,7 @@ namespace FusionControlPanel
                 }
 
                 // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.s393_CalValue, (uint)(currReading * 1000.0 * 100.0));
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -714,10 +714,10 @@ namespace FusionControlPanel
                 this.Cursor = Cursors.WaitCursor;
 
                 // Set Cal Channel to D.
-                _Fusion.SetParameter(eFusionParam.s391_CalCommand, (uint)CAL391.CURRENT_D);
+                _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.CURRENT_D);
 
                 // Set Cal signal to low.
-                _Fusion.SetParameter(eFusionParam.s392_CalSignal, (uint)CAL392.LO_20);
+                _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.LO_20);
 
                 Thread.Sleep(500);
 
@@ -728,7 +728,7 @@ namespace FusionControlPanel
                 }
 
                 // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.s393_CalValue, (uint)(currReading * 1000.0 * 100.0));
+                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -761,19 +761,19 @@ namespace FusionControlPanel
 
                 #region Calibrate High Currents.
                 // Set Setpoints to 100.00.
-                _Fusion.SetParameter(eFusionParam.s100_setpoint_A, 100 * 100);
+                _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, 100 * 100);
                 // Setpoints are sent in hundredths, so 100 * 100 = 10000 stands for 100.00. The
                 // text box is set by hand to match, because writing the parameter does not update
                 // it.
                 this.textBoxSP100.Text = "100.00";
 
-                _Fusion.SetParameter(eFusionParam.s102_setpoint_B, 100 * 100);
+                _Fusion.SetParameter(eFusionParam.SP102_Digital_Setpoint_3, 100 * 100);
                 this.textBoxSP102.Text = "100.00";
 
-                _Fusion.SetParameter(eFusionParam.s104_setpoint_C, 100 * 100);
+                _Fusion.SetParameter(eFusionParam.SP104_Digital_Setpoint_5, 100 * 100);
                 this.textBoxSP104.Text = "100.00";
 
-                _Fusion.SetParameter(eFusionParam.s106_setpoint_D, 100 * 100);
+                _Fusion.SetParameter(eFusionParam.SP106_Digital_Setpoint_7, 100 * 100);
                 this.textBoxSP106.Text = "100.00";
 
                 // Calibrate High A Current.
@@ -822,17 +822,17 @@ namespace FusionControlPanel
                 #region Calibrate Mid Currents.
 
                 // Set Setpoints to mid-scale.
-                _Fusion.SetParameter(eFusionParam.s100_setpoint_A, 4000);
+                _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, 4000);
                 // 4000 hundredths is 40.00, the level used for the MID_12 passes that follow.
                 this.textBoxSP100.Text = "40.00";
 
-                _Fusion.SetParameter(eFusionParam.s102_setpoint_B, 4000);
+                _Fusion.SetParameter(eFusionParam.SP102_Digital_Setpoint_3, 4000);
                 this.textBoxSP102.Text = "40.00";
 
-                _Fusion.SetParameter(eFusionParam.s104_setpoint_C, 4000);
+                _Fusion.SetParameter(eFusionParam.SP104_Digital_Setpoint_5, 4000);
                 this.textBoxSP104.Text = "40.00";
 
-                _Fusion.SetParameter(eFusionParam.s106_setpoint_D, 4000);
+                _Fusion.SetParameter(eFusionParam.SP106_Digital_Setpoint_7, 4000);
                 this.textBoxSP106.Text = "40.00";
 
                 // Calibrate Mid A Current.
@@ -875,17 +875,17 @@ namespace FusionControlPanel
 
                 #region Calibrate Low Currents.
                 // Set Setpoints to low-scale.
-                _Fusion.SetParameter(eFusionParam.s100_setpoint_A, 800);
+                _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, 800);
                 // 800 hundredths is 8.00, the level used for the LO_20 passes that follow.
                 this.textBoxSP100.Text = "8.00";
 
-                _Fusion.SetParameter(eFusionParam.s102_setpoint_B, 800);
+                _Fusion.SetParameter(eFusionParam.SP102_Digital_Setpoint_3, 800);
                 this.textBoxSP102.Text = "8.00";
 
-                _Fusion.SetParameter(eFusionParam.s104_setpoint_C, 800);
+                _Fusion.SetParameter(eFusionParam.SP104_Digital_Setpoint_5, 800);
                 this.textBoxSP104.Text = "8.00";
 
-                _Fusion.SetParameter(eFusionParam.s106_setpoint_D, 800);
+                _Fusion.SetParameter(eFusionParam.SP106_Digital_Setpoint_7, 800);
                 this.textBoxSP106.Text = "8.00";
 
                 // Calibrate Lo A Current.
@@ -937,16 +937,16 @@ namespace FusionControlPanel
         private void buttonSetpointsAPct_Click(object sender, EventArgs e)
         {
             // Set Setpoints to 5 percent.
-            _Fusion.SetParameter(eFusionParam.s100_setpoint_A, 500);
+            _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, 500);
             this.textBoxSP100.Text = "5.00";
 
-            _Fusion.SetParameter(eFusionParam.s102_setpoint_B, 500);
+            _Fusion.SetParameter(eFusionParam.SP102_Digital_Setpoint_3, 500);
             this.textBoxSP102.Text = "5.00";
 
-            _Fusion.SetParameter(eFusionParam.s104_setpoint_C, 500);
+            _Fusion.SetParameter(eFusionParam.SP104_Digital_Setpoint_5, 500);
             this.textBoxSP104.Text = "5.00";
 
-            _Fusion.SetParameter(eFusionParam.s106_setpoint_D, 500);
+            _Fusion.SetParameter(eFusionParam.SP106_Digital_Setpoint_7, 500);
             this.textBoxSP106.Text = "5.00";
         }
 
@@ -956,16 +956,16 @@ namespace FusionControlPanel
         private void buttonSetpointsBPct_Click(object sender, EventArgs e)
         {
             // Set Setpoints to 25 percent.
-            _Fusion.SetParameter(eFusionParam.s100_setpoint_A, 2500);
+            _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, 2500);
             this.textBoxSP100.Text = "25.00";
 
-            _Fusion.SetParameter(eFusionParam.s102_setpoint_B, 2500);
+            _Fusion.SetParameter(eFusionParam.SP102_Digital_Setpoint_3, 2500);
             this.textBoxSP102.Text = "25.00";
 
-            _Fusion.SetParameter(eFusionParam.s104_setpoint_C, 2500);
+            _Fusion.SetParameter(eFusionParam.SP104_Digital_Setpoint_5, 2500);
             this.textBoxSP104.Text = "25.00";
 
-            _Fusion.SetParameter(eFusionParam.s106_setpoint_D, 2500);
+            _Fusion.SetParameter(eFusionParam.SP106_Digital_Setpoint_7, 2500);
             this.textBoxSP106.Text = "25.00";
         }
 
@@ -976,16 +976,16 @@ namespace FusionControlPanel
         private void buttonSetpointsCPct_Click(object sender, EventArgs e)
         {
             // Set Setpoints to mid-scale.
-            _Fusion.SetParameter(eFusionParam.s100_setpoint_A, 5000);
+            _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, 5000);
             this.textBoxSP100.Text = "50.00";
 
-            _Fusion.SetParameter(eFusionParam.s102_setpoint_B, 5000);
+            _Fusion.SetParameter(eFusionParam.SP102_Digital_Setpoint_3, 5000);
             this.textBoxSP102.Text = "50.00";
 
-            _Fusion.SetParameter(eFusionParam.s104_setpoint_C, 5000);
+            _Fusion.SetParameter(eFusionParam.SP104_Digital_Setpoint_5, 5000);
             this.textBoxSP104.Text = "50.00";
 
-            _Fusion.SetParameter(eFusionParam.s106_setpoint_D, 5000);
+            _Fusion.SetParameter(eFusionParam.SP106_Digital_Setpoint_7, 5000);
             this.textBoxSP106.Text = "50.00";
         }
 
@@ -995,16 +995,16 @@ namespace FusionControlPanel
         private void buttonSetpointsDPct_Click(object sender, EventArgs e)
         {
             // Set Setpoints to 75 percent.
-            _Fusion.SetParameter(eFusionParam.s100_setpoint_A, 7500);
+            _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, 7500);
             this.textBoxSP100.Text = "75.00";
 
-            _Fusion.SetParameter(eFusionParam.s102_setpoint_B, 7500);
+            _Fusion.SetParameter(eFusionParam.SP102_Digital_Setpoint_3, 7500);
             this.textBoxSP102.Text = "75.00";
 
-            _Fusion.SetParameter(eFusionParam.s104_setpoint_C, 7500);
+            _Fusion.SetParameter(eFusionParam.SP104_Digital_Setpoint_5, 7500);
             this.textBoxSP104.Text = "75.00";
 
-            _Fusion.SetParameter(eFusionParam.s106_setpoint_D, 7500);
+            _Fusion.SetParameter(eFusionParam.SP106_Digital_Setpoint_7, 7500);
             this.textBoxSP106.Text = "75.00";
 
         }
@@ -1015,16 +1015,16 @@ namespace FusionControlPanel
         private void buttonSetpointsEPct_Click(object sender, EventArgs e)
         {
             // Set Setpoints to full scale.
-            _Fusion.SetParameter(eFusionParam.s100_setpoint_A, 10000);
+            _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, 10000);
             this.textBoxSP100.Text = "100.00";
 
-            _Fusion.SetParameter(eFusionParam.s102_setpoint_B, 10000);
+            _Fusion.SetParameter(eFusionParam.SP102_Digital_Setpoint_3, 10000);
             this.textBoxSP102.Text = "100.00";
 
-            _Fusion.SetParameter(eFusionParam.s104_setpoint_C, 10000);
+            _Fusion.SetParameter(eFusionParam.SP104_Digital_Setpoint_5, 10000);
             this.textBoxSP104.Text = "100.00";
 
-            _Fusion.SetParameter(eFusionParam.s106_setpoint_D, 10000);
+            _Fusion.SetParameter(eFusionParam.SP106_Digital_Setpoint_7, 10000);
             this.textBoxSP106.Text = "100.00";
         }
     }

@@ -16,7 +16,7 @@ namespace FusionControlPanel
         private ZENLETIX.HPTimer.HPTimer rampTimer;
         private bool _TraceCaptureInProgress = false;
         private int _TraceCaptureDataCount = 0;
-        private eTraceStatus _TraceStatus = eTraceStatus.NotRunning;
+        private eTraceStatus _TraceStatus = eTraceStatus.TraceStatus_Empty;
         private Thread _WorkerThread;
         private System.Collections.ArrayList _ACLine_A = new System.Collections.ArrayList(2048);
         private System.Collections.ArrayList _ACLine_B = new System.Collections.ArrayList(2048);
@@ -568,7 +568,7 @@ namespace FusionControlPanel
         private System.Windows.Forms.Button buttonUserPowerLimitsZone1;
         private System.Windows.Forms.PictureBox remoteDesktopPictureBox;
         private System.Windows.Forms.Label labelPhone;
-        private System.Windows.Forms.LinkLabel linkLabelCCIPOWER;
+        private System.Windows.Forms.LinkLabel linkLabelALRALOR;
         private System.Windows.Forms.Label labelCopyright;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.Button buttonStoreCurrentCal;
@@ -1176,6 +1176,8 @@ namespace FusionControlPanel
         private System.Windows.Forms.Button buttonSetpointsBPct;
         private System.Windows.Forms.Button buttonSetpointsAPct;
         private System.Windows.Forms.Button buttonCFLinTest;
+        private System.Windows.Forms.Button buttonLineLoadLinear;
+        private System.Windows.Forms.Button buttonCalibrateLineLoadA;
         private System.Windows.Forms.Button buttonCFCalVLo;
         private System.Windows.Forms.Button buttonCFCalVHi;
         private System.Windows.Forms.TabPage tabDiagnostics;
@@ -1222,6 +1224,8 @@ namespace FusionControlPanel
         private System.Windows.Forms.Label label201;
         private System.Windows.Forms.TextBox textBoxCurrentMeasPt1;
         private System.Windows.Forms.Button buttonCurrentCompWizard;
+        private System.Windows.Forms.Button buttonPlus;
+        private System.Windows.Forms.Button buttonMinus;
         private System.Windows.Forms.Label label202;
         private System.Windows.Forms.Label labelPt5BitVal;
         private System.Windows.Forms.Label labelPt4BitVal;

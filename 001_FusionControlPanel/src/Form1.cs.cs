@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using FusionInterface;
 using GrayIris.Utilities;
 using TmctlAPINet;
 

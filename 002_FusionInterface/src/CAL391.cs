@@ -27,6 +27,16 @@ namespace Fusion.Interface
     AUX_RETRANS_2 = 16,
 
     ADCSH_1 = 17,
-    ADCSH_2 = 18
+    ADCSH_2 = 18,
+
+    CURRENT_A = 19,
+    CURRENT_B = 20,
+    CURRENT_C = 21,
+    CURRENT_D = 22,
+
+    HI_A8 = 23,
+    HI_B8 = 24,
+    HI_C8 = 25,
+    HI_D8 = 26
   };
 }

@@ -15,5 +15,20 @@ namespace Fusion.Interface
     CURRENT_LO = 7,
     CURRENT_HI = 8,
     CURRENT_MID = 9,
+
+    AB_LOW = 10,
+    AB_HIGH = 11,
+    AB_ZERO_LOW = 12,
+    CD_LOW = 13,
+    CD_HIGH = 14,
+    CD_ZERO_HIGH = 15,
+
+    OEM_LOW = 16,
+    OEM_MID = 17,
+    OEM_HIGH = 18,
+
+    HI_4 = 19,
+    MID_12 = 20,
+    LO_20 = 21,
   };
 }

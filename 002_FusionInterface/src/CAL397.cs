@@ -9,5 +9,9 @@ namespace Fusion.Interface
     Line_Voltage = 1,
     Load_Voltage = 2,
     Load_Current = 3,
+    LINE = 4,
+    LOAD = 5,
+    DIFFERENTIAL = 6,
+    SE_1 = 7,
   }
 }

@@ -620,6 +620,90 @@ namespace Fusion.Interface
 			this.paramDict.Add(eFusionParam.XP1910_CUST_TEXT_P1_VTI, new FusionParamConnector(this, eFusionParam.XP1910_CUST_TEXT_P1_VTI, 1, 1));
 			this.paramDict.Add(eFusionParam.XP1911_CUST_TEXT_P1_VTI, new FusionParamConnector(this, eFusionParam.XP1911_CUST_TEXT_P1_VTI, 1, 1));
 
+			// Conversion zone blocks read by GetRTV(CONVERSION_ZONE_1..4): voltage and current in
+			// tenths, power factor in hundredths.
+			this.paramDict.Add(eFusionParam.ZONE1_V1_D_AND_E_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE1_V1_D_AND_E_PARAM_VALUES, 10, 1));
+			this.paramDict.Add(eFusionParam.ZONE1_I1_D_AND_E_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE1_I1_D_AND_E_PARAM_VALUES, 10, 1));
+			this.paramDict.Add(eFusionParam.ZONE1_PF_DIRECT_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE1_PF_DIRECT_PARAM_VALUES, 100, 1));
+			this.paramDict.Add(eFusionParam.ZONE1_P_DIRECT_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE1_P_DIRECT_PARAM_VALUES, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE1_DELAY, new FusionParamConnector(this, eFusionParam.ZONE1_DELAY, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE1_RANGE_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE1_RANGE_PARAM_VALUES, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE1_OFFSET, new FusionParamConnector(this, eFusionParam.ZONE1_OFFSET, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE1_GAIN, new FusionParamConnector(this, eFusionParam.ZONE1_GAIN, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE2_V1_D_AND_E_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE2_V1_D_AND_E_PARAM_VALUES, 10, 1));
+			this.paramDict.Add(eFusionParam.ZONE2_I1_D_AND_E_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE2_I1_D_AND_E_PARAM_VALUES, 10, 1));
+			this.paramDict.Add(eFusionParam.ZONE2_PF_DIRECT_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE2_PF_DIRECT_PARAM_VALUES, 100, 1));
+			this.paramDict.Add(eFusionParam.ZONE2_P_DIRECT_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE2_P_DIRECT_PARAM_VALUES, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE2_DELAY, new FusionParamConnector(this, eFusionParam.ZONE2_DELAY, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE2_RANGE_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE2_RANGE_PARAM_VALUES, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE2_OFFSET, new FusionParamConnector(this, eFusionParam.ZONE2_OFFSET, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE2_GAIN, new FusionParamConnector(this, eFusionParam.ZONE2_GAIN, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE3_V1_D_AND_E_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE3_V1_D_AND_E_PARAM_VALUES, 10, 1));
+			this.paramDict.Add(eFusionParam.ZONE3_I1_D_AND_E_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE3_I1_D_AND_E_PARAM_VALUES, 10, 1));
+			this.paramDict.Add(eFusionParam.ZONE3_PF_DIRECT_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE3_PF_DIRECT_PARAM_VALUES, 100, 1));
+			this.paramDict.Add(eFusionParam.ZONE3_P_DIRECT_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE3_P_DIRECT_PARAM_VALUES, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE3_DELAY, new FusionParamConnector(this, eFusionParam.ZONE3_DELAY, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE3_RANGE_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE3_RANGE_PARAM_VALUES, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE3_OFFSET, new FusionParamConnector(this, eFusionParam.ZONE3_OFFSET, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE3_GAIN, new FusionParamConnector(this, eFusionParam.ZONE3_GAIN, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE4_V1_D_AND_E_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE4_V1_D_AND_E_PARAM_VALUES, 10, 1));
+			this.paramDict.Add(eFusionParam.ZONE4_I1_D_AND_E_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE4_I1_D_AND_E_PARAM_VALUES, 10, 1));
+			this.paramDict.Add(eFusionParam.ZONE4_PF_DIRECT_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE4_PF_DIRECT_PARAM_VALUES, 100, 1));
+			this.paramDict.Add(eFusionParam.ZONE4_P_DIRECT_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE4_P_DIRECT_PARAM_VALUES, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE4_DELAY, new FusionParamConnector(this, eFusionParam.ZONE4_DELAY, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE4_RANGE_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE4_RANGE_PARAM_VALUES, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE4_OFFSET, new FusionParamConnector(this, eFusionParam.ZONE4_OFFSET, 1, 1));
+			this.paramDict.Add(eFusionParam.ZONE4_GAIN, new FusionParamConnector(this, eFusionParam.ZONE4_GAIN, 1, 1));
+			// Measured values read by GetRTV(MEASURED_PARAMS, Zone2, Zone3) for the power analyzer test.
+			this.paramDict.Add(eFusionParam.ZONE1_FREQ_DIRECT_PARAM_VALUES, new FusionParamConnector(this, eFusionParam.ZONE1_FREQ_DIRECT_PARAM_VALUES, 10, 1));
+			this.paramDict.Add(eFusionParam.RV_ZONE1_V_RMS, new FusionParamConnector(this, eFusionParam.RV_ZONE1_V_RMS, 10, 1));
+			this.paramDict.Add(eFusionParam.RV_ZONE1_I_RMS, new FusionParamConnector(this, eFusionParam.RV_ZONE1_I_RMS, 10, 1));
+			this.paramDict.Add(eFusionParam.RV_TOTAL_PWRFACTOR, new FusionParamConnector(this, eFusionParam.RV_TOTAL_PWRFACTOR, 100, 1));
+			this.paramDict.Add(eFusionParam.RV_TOTALREALPOWERMEASURED_WATTS, new FusionParamConnector(this, eFusionParam.RV_TOTALREALPOWERMEASURED_WATTS, 1, 1));
+			this.paramDict.Add(eFusionParam.RV_OUTPUTSTATECHANGE_STATE_ZONES, new FusionParamConnector(this, eFusionParam.RV_OUTPUTSTATECHANGE_STATE_ZONES, 1, 1));
+			this.paramDict.Add(eFusionParam.RV_GAINWARE_I_PER_PHASE, new FusionParamConnector(this, eFusionParam.RV_GAINWARE_I_PER_PHASE, 1, 1));
+			this.paramDict.Add(eFusionParam.RV_GAINWARE_V, new FusionParamConnector(this, eFusionParam.RV_GAINWARE_V, 1, 1));
+			this.paramDict.Add(eFusionParam.RV_OUTPUTFREQUENCY_HZ, new FusionParamConnector(this, eFusionParam.RV_OUTPUTFREQUENCY_HZ, 10, 1));
+			this.paramDict.Add(eFusionParam.RV_ZONE2_V_RMS, new FusionParamConnector(this, eFusionParam.RV_ZONE2_V_RMS, 10, 1));
+			this.paramDict.Add(eFusionParam.RV_ZONE2_I_RMS, new FusionParamConnector(this, eFusionParam.RV_ZONE2_I_RMS, 10, 1));
+			this.paramDict.Add(eFusionParam.RV_ZONE3_V_RMS, new FusionParamConnector(this, eFusionParam.RV_ZONE3_V_RMS, 10, 1));
+			this.paramDict.Add(eFusionParam.RV_ZONE3_I_RMS, new FusionParamConnector(this, eFusionParam.RV_ZONE3_I_RMS, 10, 1));
+			// Calibration readback and temperature statistics refreshed by UpdateParam.
+			this.paramDict.Add(eFusionParam.FUSION_RTV_ADCSAMPLE, new FusionParamConnector(this, eFusionParam.FUSION_RTV_ADCSAMPLE, 1, 1));
+			this.paramDict.Add(eFusionParam.FUSION_RTV_CALRESULT, new FusionParamConnector(this, eFusionParam.FUSION_RTV_CALRESULT, 1, 1));
+			this.paramDict.Add(eFusionParam.TEMP_STATS, new FusionParamConnector(this, eFusionParam.TEMP_STATS, 1, 1));
+			// Zone current and power trip settings written by the user power limit buttons.
+			this.paramDict.Add(eFusionParam.eFP_ZCLAmp1Hi, new FusionParamConnector(this, eFusionParam.eFP_ZCLAmp1Hi, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_ZCLAmp1LoLeak, new FusionParamConnector(this, eFusionParam.eFP_ZCLAmp1LoLeak, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_ZCLAmp1Trip, new FusionParamConnector(this, eFusionParam.eFP_ZCLAmp1Trip, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_UmItrip0, new FusionParamConnector(this, eFusionParam.eFP_UmItrip0, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_UmWhItrip0, new FusionParamConnector(this, eFusionParam.eFP_UmWhItrip0, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_ZCLAmp2Hi, new FusionParamConnector(this, eFusionParam.eFP_ZCLAmp2Hi, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_ZCLAmp2LoLeak, new FusionParamConnector(this, eFusionParam.eFP_ZCLAmp2LoLeak, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_ZCLAmp2Trip, new FusionParamConnector(this, eFusionParam.eFP_ZCLAmp2Trip, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_UmItrip1, new FusionParamConnector(this, eFusionParam.eFP_UmItrip1, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_UmWhItrip1, new FusionParamConnector(this, eFusionParam.eFP_UmWhItrip1, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_ZCLAmp3Hi, new FusionParamConnector(this, eFusionParam.eFP_ZCLAmp3Hi, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_ZCLAmp3LoLeak, new FusionParamConnector(this, eFusionParam.eFP_ZCLAmp3LoLeak, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_ZCLAmp3Trip, new FusionParamConnector(this, eFusionParam.eFP_ZCLAmp3Trip, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_UmItrip2, new FusionParamConnector(this, eFusionParam.eFP_UmItrip2, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_UmWhItrip2, new FusionParamConnector(this, eFusionParam.eFP_UmWhItrip2, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_ZCLAmp4Hi, new FusionParamConnector(this, eFusionParam.eFP_ZCLAmp4Hi, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_ZCLAmp4LoLeak, new FusionParamConnector(this, eFusionParam.eFP_ZCLAmp4LoLeak, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_ZCLAmp4Trip, new FusionParamConnector(this, eFusionParam.eFP_ZCLAmp4Trip, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_UmItrip3, new FusionParamConnector(this, eFusionParam.eFP_UmItrip3, 1, 1));
+			this.paramDict.Add(eFusionParam.eFP_UmWhItrip3, new FusionParamConnector(this, eFusionParam.eFP_UmWhItrip3, 1, 1));
+			// OEM full scale programming (values in tenths, except the accuracy value), custom code and
+			// operating mode.
+			this.paramDict.Add(eFusionParam.parameterSP228Unsigned, new FusionParamConnector(this, eFusionParam.parameterSP228Unsigned, 10, 1));
+			this.paramDict.Add(eFusionParam.parameterSP229Unsigned, new FusionParamConnector(this, eFusionParam.parameterSP229Unsigned, 10, 1));
+			this.paramDict.Add(eFusionParam.parameterSP230Unsigned, new FusionParamConnector(this, eFusionParam.parameterSP230Unsigned, 10, 1));
+			this.paramDict.Add(eFusionParam.parameterSP232Unsigned, new FusionParamConnector(this, eFusionParam.parameterSP232Unsigned, 10, 1));
+			this.paramDict.Add(eFusionParam.parameterSP234Unsigned, new FusionParamConnector(this, eFusionParam.parameterSP234Unsigned, 1, 1));
+			this.paramDict.Add(eFusionParam.parameterSP235Unsigned, new FusionParamConnector(this, eFusionParam.parameterSP235Unsigned, 10, 1));
+			this.paramDict.Add(eFusionParam.parameterCP063Unsigned, new FusionParamConnector(this, eFusionParam.parameterCP063Unsigned, 1, 1));
+			this.paramDict.Add(eFusionParam.parameterMP089State, new FusionParamConnector(this, eFusionParam.parameterMP089State, 1, 1));
+
 			// Build the dictionary of shortened parameter names
 			this.paramStringDict = new Dictionary<uint, string>();
 

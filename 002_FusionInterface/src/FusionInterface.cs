@@ -720,6 +720,34 @@ namespace Fusion.Interface
 						sAddr = (int)eFusionParam.MP334_Configuration_Status;
 						len = 13;
 						break;
+					case ZONE_RTV.CONVERSION_ZONE_1:
+						sAddr = (int)eFusionParam.ZONE1_V1_D_AND_E_PARAM_VALUES;
+						len = 8;
+						break;
+					case ZONE_RTV.CONVERSION_ZONE_2:
+						sAddr = (int)eFusionParam.ZONE2_V1_D_AND_E_PARAM_VALUES;
+						len = 8;
+						break;
+					case ZONE_RTV.CONVERSION_ZONE_3:
+						sAddr = (int)eFusionParam.ZONE3_V1_D_AND_E_PARAM_VALUES;
+						len = 8;
+						break;
+					case ZONE_RTV.CONVERSION_ZONE_4:
+						sAddr = (int)eFusionParam.ZONE4_V1_D_AND_E_PARAM_VALUES;
+						len = 8;
+						break;
+					case ZONE_RTV.MEASURED_PARAMS:
+						sAddr = (int)eFusionParam.ZONE1_FREQ_DIRECT_PARAM_VALUES;
+						len = 9;
+						break;
+					case ZONE_RTV.Zone2:
+						sAddr = (int)eFusionParam.RV_ZONE2_V_RMS;
+						len = 2;
+						break;
+					case ZONE_RTV.Zone3:
+						sAddr = (int)eFusionParam.RV_ZONE3_V_RMS;
+						len = 2;
+						break;
 				}
 				#region TryBlock
 				try
@@ -877,6 +905,72 @@ namespace Fusion.Interface
 							paramDict[eFusionParam.MP344_ZoneStatus].SetValue(buf[10]);
 							paramDict[eFusionParam.MP345_Error_Latch].SetValue(buf[11]);
 							paramDict[eFusionParam.MP346_RAM_Cal_Recovery_Count].SetValue(buf[12]);
+							break;
+						case ZONE_RTV.CONVERSION_ZONE_1:
+							if (buf.Length != 8) throw new Exception("Invalid number of return parameters for Conversion Zone 1 RTV.");
+							paramDict[eFusionParam.ZONE1_V1_D_AND_E_PARAM_VALUES].SetValue(buf[0]);
+							paramDict[eFusionParam.ZONE1_I1_D_AND_E_PARAM_VALUES].SetValue(buf[1]);
+							paramDict[eFusionParam.ZONE1_PF_DIRECT_PARAM_VALUES].SetValue(buf[2]);
+							paramDict[eFusionParam.ZONE1_P_DIRECT_PARAM_VALUES].SetValue(buf[3]);
+							paramDict[eFusionParam.ZONE1_DELAY].SetValue(buf[4]);
+							paramDict[eFusionParam.ZONE1_RANGE_PARAM_VALUES].SetValue(buf[5]);
+							paramDict[eFusionParam.ZONE1_OFFSET].SetValue(buf[6]);
+							paramDict[eFusionParam.ZONE1_GAIN].SetValue(buf[7]);
+							break;
+						case ZONE_RTV.CONVERSION_ZONE_2:
+							if (buf.Length != 8) throw new Exception("Invalid number of return parameters for Conversion Zone 2 RTV.");
+							paramDict[eFusionParam.ZONE2_V1_D_AND_E_PARAM_VALUES].SetValue(buf[0]);
+							paramDict[eFusionParam.ZONE2_I1_D_AND_E_PARAM_VALUES].SetValue(buf[1]);
+							paramDict[eFusionParam.ZONE2_PF_DIRECT_PARAM_VALUES].SetValue(buf[2]);
+							paramDict[eFusionParam.ZONE2_P_DIRECT_PARAM_VALUES].SetValue(buf[3]);
+							paramDict[eFusionParam.ZONE2_DELAY].SetValue(buf[4]);
+							paramDict[eFusionParam.ZONE2_RANGE_PARAM_VALUES].SetValue(buf[5]);
+							paramDict[eFusionParam.ZONE2_OFFSET].SetValue(buf[6]);
+							paramDict[eFusionParam.ZONE2_GAIN].SetValue(buf[7]);
+							break;
+						case ZONE_RTV.CONVERSION_ZONE_3:
+							if (buf.Length != 8) throw new Exception("Invalid number of return parameters for Conversion Zone 3 RTV.");
+							paramDict[eFusionParam.ZONE3_V1_D_AND_E_PARAM_VALUES].SetValue(buf[0]);
+							paramDict[eFusionParam.ZONE3_I1_D_AND_E_PARAM_VALUES].SetValue(buf[1]);
+							paramDict[eFusionParam.ZONE3_PF_DIRECT_PARAM_VALUES].SetValue(buf[2]);
+							paramDict[eFusionParam.ZONE3_P_DIRECT_PARAM_VALUES].SetValue(buf[3]);
+							paramDict[eFusionParam.ZONE3_DELAY].SetValue(buf[4]);
+							paramDict[eFusionParam.ZONE3_RANGE_PARAM_VALUES].SetValue(buf[5]);
+							paramDict[eFusionParam.ZONE3_OFFSET].SetValue(buf[6]);
+							paramDict[eFusionParam.ZONE3_GAIN].SetValue(buf[7]);
+							break;
+						case ZONE_RTV.CONVERSION_ZONE_4:
+							if (buf.Length != 8) throw new Exception("Invalid number of return parameters for Conversion Zone 4 RTV.");
+							paramDict[eFusionParam.ZONE4_V1_D_AND_E_PARAM_VALUES].SetValue(buf[0]);
+							paramDict[eFusionParam.ZONE4_I1_D_AND_E_PARAM_VALUES].SetValue(buf[1]);
+							paramDict[eFusionParam.ZONE4_PF_DIRECT_PARAM_VALUES].SetValue(buf[2]);
+							paramDict[eFusionParam.ZONE4_P_DIRECT_PARAM_VALUES].SetValue(buf[3]);
+							paramDict[eFusionParam.ZONE4_DELAY].SetValue(buf[4]);
+							paramDict[eFusionParam.ZONE4_RANGE_PARAM_VALUES].SetValue(buf[5]);
+							paramDict[eFusionParam.ZONE4_OFFSET].SetValue(buf[6]);
+							paramDict[eFusionParam.ZONE4_GAIN].SetValue(buf[7]);
+							break;
+						case ZONE_RTV.MEASURED_PARAMS:
+							if (buf.Length != 9) throw new Exception("Invalid number of return parameters for Measured Params RTV.");
+							paramDict[eFusionParam.ZONE1_FREQ_DIRECT_PARAM_VALUES].SetValue(buf[0]);
+							paramDict[eFusionParam.RV_ZONE1_V_RMS].SetValue(buf[1]);
+							paramDict[eFusionParam.RV_ZONE1_I_RMS].SetValue(buf[2]);
+							paramDict[eFusionParam.RV_TOTAL_PWRFACTOR].SetValue(buf[3]);
+							paramDict[eFusionParam.RV_TOTALREALPOWERMEASURED_WATTS].SetValue(buf[4]);
+							paramDict[eFusionParam.RV_OUTPUTSTATECHANGE_STATE_ZONES].SetValue(buf[5]);
+							paramDict[eFusionParam.RV_GAINWARE_I_PER_PHASE].SetValue(buf[6]);
+							paramDict[eFusionParam.RV_GAINWARE_V].SetValue(buf[7]);
+							paramDict[eFusionParam.RV_OUTPUTFREQUENCY_HZ].SetValue(buf[8]);
+							break;
+						case ZONE_RTV.Zone2:
+							if (buf.Length != 2) throw new Exception("Invalid number of return parameters for Zone 2 RTV.");
+							paramDict[eFusionParam.RV_ZONE2_V_RMS].SetValue(buf[0]);
+							paramDict[eFusionParam.RV_ZONE2_I_RMS].SetValue(buf[1]);
+							break;
+						case ZONE_RTV.Zone3:
+							if (buf.Length != 2) throw new Exception("Invalid number of return parameters for Zone 3 RTV.");
+							paramDict[eFusionParam.RV_ZONE3_V_RMS].SetValue(buf[0]);
+							paramDict[eFusionParam.RV_ZONE3_I_RMS].SetValue(buf[1]);
 							break;
 					}
 				}

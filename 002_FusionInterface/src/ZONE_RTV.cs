@@ -1,7 +1,7 @@
 namespace Fusion.Interface
 {
   /// <summary>
-  /// Explicit codes from 0 to 8.
+  /// Explicit codes from 0 to 15.
   /// </summary>
   public enum ZONE_RTV
   {
@@ -13,6 +13,13 @@ namespace Fusion.Interface
     ZONE_3 = 0x0005,
     ZONE_4 = 0x0006,
     DNET = 0x0007,
-    STATUS = 0x0008
+    STATUS = 0x0008,
+    CONVERSION_ZONE_1 = 0x0009,
+    CONVERSION_ZONE_2 = 0x000A,
+    CONVERSION_ZONE_3 = 0x000B,
+    CONVERSION_ZONE_4 = 0x000C,
+    MEASURED_PARAMS = 0x000D,
+    Zone2 = 0x000E,
+    Zone3 = 0x000F
   }
 }

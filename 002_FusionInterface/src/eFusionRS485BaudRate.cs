@@ -9,5 +9,6 @@ namespace Fusion.Interface
   {
     BPS_9600 = 1,
     BPS_19200 = 2,
+    BAUD_115200 = 5,
   }
 }

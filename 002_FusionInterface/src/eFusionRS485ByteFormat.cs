@@ -7,5 +7,6 @@ namespace Fusion.Interface
   {
     N_8_1 = 1,
     E_8_1 = 2,
+    N_8_ODD_1 = 3,
   }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using TmctlAPINet;
 using System.Text.RegularExpressions;
 using GrayIris.Utilities;
@@ -27,7 +28,9 @@ namespace ZENLETIX.WT3000
             }
             else
             {
-                wt3000Connection.devAddress = "192.168.21.190,anonymous,";
+                // The analyzer's LAN address is the appSetting "WT3000Address" (192.168.21.190 when
+                // absent).
+                wt3000Connection.devAddress = (ConfigurationManager.AppSettings["WT3000Address"] ?? "192.168.21.190") + ",anonymous,";
                 wt3000Connection.wireType = 4;
             }
         }
