@@ -82,8 +82,6 @@ namespace FusionStandIn
 		private int Listen(int port, Action<Stream> serve)
 		{
 			TcpListener listener = new TcpListener(IPAddress.Loopback, port);
-			// A fixed port can be taken again at once after a stand-in before it closed its links.
-			listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
 			listener.Start();
 			lock (_links) _listeners.Add(listener);
 			Thread th = new Thread(() =>
@@ -100,6 +98,9 @@ namespace FusionStandIn
 						return;
 					}
 					client.NoDelay = true;
+					// Closing resets the link, so the port leaves no TIME_WAIT behind and a new
+					// stand-in can listen on it at once.
+					client.LingerState = new LingerOption(true, 0);
 					lock (_links) _links.Add(client);
 					NetworkStream stream = client.GetStream();
 					Thread conn = new Thread(() => Run(() => serve(stream), client));

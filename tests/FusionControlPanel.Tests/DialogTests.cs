@@ -126,7 +126,9 @@ namespace FusionControlPanel.Tests
 
                 RunForm1(form =>
                 {
+                    System.IO.File.AppendAllText("/tmp/h5/drv.log", "start\n");
                     Connect(form, "radioButtonUSB");
+                    System.IO.File.AppendAllText("/tmp/h5/drv.log", "connected\n");
                     Call(form, "buttonCurrentCompWizard_Click");
                     Assert.Equal("12.34", ((TextBox)Field(form, "textBoxCurrentCompPt1")).Text);
                 }, dialog =>
@@ -217,7 +219,7 @@ namespace FusionControlPanel.Tests
 
         /// <summary>
         /// Runs body with a shown Form1 on its own STA thread. A WinForms timer there hands each other
-        /// visible window to answer once; message boxes are acknowledged (OK/Yes) and noted in seen as
+        /// window of that thread to answer once each time it shows; message boxes are acknowledged (OK/Yes) and noted in seen as
         /// "MB:" + text. A window that answer does not take is cancelled and fails the test.
         /// </summary>
         private static void RunForm1(Action<Form1> body, Func<Form, bool> answer, List<string> seen = null)
@@ -234,9 +236,12 @@ namespace FusionControlPanel.Tests
                         driver.Interval = 100;
                         driver.Tick += (o, e) =>
                         {
+                            System.IO.File.AppendAllText("/tmp/h5/drv.log", "tick\n");
+                            answered.RemoveWhere(f => !f.Visible);
+                            foreach (Form f in Application.OpenForms) System.IO.File.AppendAllText("/tmp/h5/drv.log", DateTime.Now.ToString("HH:mm:ss.fff") + " " + f.GetType().FullName + " '" + f.Text + "' vis=" + f.Visible + " ir=" + f.InvokeRequired + " ans=" + answered.Contains(f) + "\n");
                             foreach (Form f in Application.OpenForms)
                             {
-                                if (f == form || !f.Visible || answered.Contains(f)) continue;
+                                if (f == form || f.InvokeRequired || !f.Visible || answered.Contains(f)) continue;
                                 answered.Add(f);
                                 try
                                 {
@@ -258,6 +263,8 @@ namespace FusionControlPanel.Tests
                                 return;
                             }
                         };
+                        // Mono attaches a timer only to a thread that already has a message queue.
+                        Application.DoEvents();
                         driver.Start();
                         using (form = new Form1())
                         {

@@ -72,8 +72,8 @@ namespace FusionControlPanel.Tests
         /// <summary>
         /// Connects Form1 over USB, presses Firmware with hexPath as the chosen file and returns what the
         /// dialogs showed: "MB:" + message box text, "OVERRIDE:" + title, "FILE:" + file dialog title.
-        /// The backup save dialog is cancelled and the "continue?" question answered Yes; the override
-        /// dialog is cancelled.
+        /// The backup save dialog is cancelled, Yes/No questions (the "continue without a backup?" one)
+        /// are answered Yes and the override dialog is cancelled.
         /// </summary>
         private static List<string> Flash(string hexPath)
         {
@@ -83,12 +83,12 @@ namespace FusionControlPanel.Tests
             {
                 try
                 {
-                    using (Form1 form = new Form1())
                     using (System.Windows.Forms.Timer driver = new System.Windows.Forms.Timer())
                     {
                         driver.Interval = 100;
-                        driver.Tick += (o, e) => Answer(form, hexPath, seen);
+                        driver.Tick += (o, e) => Answer(hexPath, seen);
                         driver.Start();
+                        Form1 form = new Form1();
                         form.Show();
                         Application.DoEvents();
                         ((RadioButton)Field(form, "radioButtonUSB")).Checked = true;
@@ -97,6 +97,7 @@ namespace FusionControlPanel.Tests
                         Invoke(form, "buttonFlash_Click");
                         driver.Stop();
                         form.Close();
+                        form.Dispose();
                     }
                 }
                 catch (Exception ex)
@@ -106,17 +107,19 @@ namespace FusionControlPanel.Tests
             });
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
-            Assert.True(ui.Join(60000), "flash() did not finish");
+            bool finished = ui.Join(60000);
+            Directory.Delete(Path.GetDirectoryName(hexPath), true);
+            Assert.True(finished, "flash() did not finish");
             if (error != null) throw new Exception("flash() failed", error);
             return seen;
         }
 
-        private static void Answer(Form1 form, string hexPath, List<string> seen)
+        private static void Answer(string hexPath, List<string> seen)
         {
             Form top = null;
             foreach (Form f in Application.OpenForms)
             {
-                if (f != form && f.Visible) top = f;
+                if (!(f is Form1) && f.Visible) top = f;
             }
             if (top == null) return;
 

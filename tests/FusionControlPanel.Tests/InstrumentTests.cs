@@ -104,7 +104,7 @@ namespace FusionControlPanel.Tests
         /// <summary>
         /// On an STA thread: opens Form1, connects it (USB, the stand-in's one device) and runs body. Message
         /// boxes that come up are answered with their first button, other dialogs (the CSV save dialog) are
-        /// cancelled; the texts of the message boxes are returned.
+        /// cancelled; the texts of the message boxes body brought up are returned (not the start-up prompts).
         /// </summary>
         private static List<string> Connected(Action<Form1> body)
         {
@@ -136,6 +136,7 @@ namespace FusionControlPanel.Tests
                         Application.DoEvents();
                         Click(form, "buttonConnect_Click");
                         Assert.Equal("Connected", Field<Label>(form, "lblDeviceConnection").Text);
+                        boxes.Clear();
                         body(form);
                         form.Close();
                     }

@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
+using System.Net.Sockets;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using FusionStandIn;
@@ -15,9 +16,10 @@ namespace FusionControlPanel.Tests
     /// <summary>
     /// Shared test helper: the controller stand-in (stubs/ControllerStandIn) started in-process on loopback
     /// from the sample parameter file stubs/sample/controller.xml, on the Modbus TCP port of the test
-    /// App.config and a USB link listed in FTD2XX_DEVICES as UsbSerial. With rs485, also a socat pty pair:
-    /// the program's end is SerialPortName. Opening it with System.IO.Ports.SerialPort needs the pty shim
-    /// preloaded in the test host (the test project's run settings do that). Dispose stops it all.
+    /// App.config (ModbusTcpPort) and a USB link listed in FTD2XX_DEVICES as UsbSerial. With rs485,
+    /// also a socat pty pair: the program's end is SerialPortName. Opening it with System.IO.Ports.SerialPort
+    /// needs the pty shim preloaded in the test host (the test project's run settings do that). Dispose
+    /// stops it all.
     /// </summary>
     public sealed class StandIn : IDisposable
     {
@@ -67,7 +69,7 @@ namespace FusionControlPanel.Tests
             try
             {
                 s.Controller = new ControllerStandIn(ControllerModel.FromParamFile(SampleFile));
-                s.TcpPort = s.Controller.StartTcp(int.Parse(ConfigurationManager.AppSettings["ModbusTcpPort"]));
+                s.TcpPort = s.StartTcp(int.Parse(ConfigurationManager.AppSettings["ModbusTcpPort"]));
                 s.UsbPort = s.Controller.StartUsbLink(0);
                 Environment.SetEnvironmentVariable("FTD2XX_DEVICES", UsbSerial + "=127.0.0.1:" + s.UsbPort);
                 if (rs485) s.StartPtyPair();
@@ -78,6 +80,24 @@ namespace FusionControlPanel.Tests
                 throw;
             }
             return s;
+        }
+
+        // The port is fixed by the App.config, so a stand-in of another test run on this machine may hold it:
+        // wait (up to a minute) until it is free.
+        private int StartTcp(int port)
+        {
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    return Controller.StartTcp(port);
+                }
+                catch (SocketException ex)
+                {
+                    if (ex.SocketErrorCode != SocketError.AddressAlreadyInUse || i >= 600) throw;
+                    Thread.Sleep(100);
+                }
+            }
         }
 
         private void StartPtyPair()
@@ -93,22 +113,6 @@ namespace FusionControlPanel.Tests
             for (int i = 0; i < 100 && !(File.Exists(SerialPortName) && File.Exists(controllerEnd)); i++)
                 Thread.Sleep(50);
             Controller.StartSerial(controllerEnd);
-        }
-
-        /// <summary>Builds stubs/ptyshim/ptyshim.so with gcc (if it is missing or older than its source) and returns its path.</summary>
-        public static string BuildPtyShim()
-        {
-            string script = Path.Combine(RepoRoot, "stubs", "ptyshim", "build.sh");
-            ProcessStartInfo psi = new ProcessStartInfo("sh", "\"" + script + "\"");
-            psi.UseShellExecute = false;
-            psi.RedirectStandardOutput = true;
-            using (Process p = Process.Start(psi))
-            {
-                string so = p.StandardOutput.ReadToEnd().Trim();
-                p.WaitForExit();
-                if (p.ExitCode != 0) throw new InvalidOperationException("stubs/ptyshim/build.sh failed");
-                return so;
-            }
         }
 
         public void Dispose()

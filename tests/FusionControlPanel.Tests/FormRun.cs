@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace FusionControlPanel.Tests
+{
+    /// <summary>
+    /// Shared test helper: Form1 as Program.Main runs it, on its own STA thread. Form1's controls and handlers are
+    /// private members joined by the designer code, so tests reach them by name.
+    /// </summary>
+    public static class FormRun
+    {
+        public const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        /// <summary>
+        /// Runs body with a shown Form1. A WinForms timer answers each other window once: message boxes with
+        /// their OK/Yes button (their texts are returned, start-up prompts included), other dialogs through
+        /// answer; a dialog that answer does not take (or no answer given) is cancelled and fails the run.
+        /// </summary>
+        public static List<string> Run(Action<Form1> body, Func<Form, bool> answer = null)
+        {
+            List<string> boxes = new List<string>();
+            Exception error = null;
+            Thread ui = new Thread(() =>
+            {
+                HashSet<Form> answered = new HashSet<Form>();
+                Form1 form = null;
+                try
+                {
+                    using (System.Windows.Forms.Timer driver = new System.Windows.Forms.Timer())
+                    {
+                        driver.Interval = 100;
+                        driver.Tick += (o, e) =>
+                        {
+                            answered.RemoveWhere(f => !f.Visible);
+                            foreach (Form f in Application.OpenForms)
+                            {
+                                if (f == form || f.InvokeRequired || !f.Visible || answered.Contains(f)) continue;
+                                answered.Add(f);
+                                try
+                                {
+                                    if (f.GetType().FullName.EndsWith("MessageBoxForm"))
+                                    {
+                                        lock (boxes) boxes.Add((string)Field<object>(f, "msgbox_text"));
+                                        f.DialogResult = Field<MessageBoxButtons>(f, "msgbox_buttons") == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
+                                    }
+                                    else if (answer == null || !answer(f))
+                                    {
+                                        throw new Exception("unexpected window " + f.GetType().Name + " \"" + f.Text + "\"");
+                                    }
+                                }
+                                catch (Exception ex)
+                                {
+                                    if (error == null) error = ex;
+                                    f.DialogResult = DialogResult.Cancel;
+                                }
+                                return;
+                            }
+                        };
+                        // Mono attaches a timer only to a thread that already has a message queue.
+                        Application.DoEvents();
+                        driver.Start();
+                        using (form = new Form1())
+                        {
+                            form.Show();
+                            Application.DoEvents();
+                            body(form);
+                            form.Close();
+                        }
+                    }
+                }
+                catch (Exception ex)
+                {
+                    if (error == null) error = ex;
+                }
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            Assert.True(ui.Join(180000), "Form1 did not finish");
+            if (error != null) throw new Exception("Form1 run failed", error);
+            return boxes;
+        }
+
+        /// <summary>Connect as the user does: the radio button, then the Connect button.</summary>
+        public static void Connect(Form1 form, string radioButton = "radioButtonUSB")
+        {
+            Field<RadioButton>(form, radioButton).Checked = true;
+            Click(form, "buttonConnect_Click");
+            Assert.True(Field<bool>(form, "_portConnected"), "not connected");
+        }
+
+        /// <summary>Lets the form's timers and queued calls run for the given time.</summary>
+        public static void Pump(int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        public static T Field<T>(object target, string name)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, Any);
+                if (f != null) return (T)f.GetValue(target);
+            }
+            throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        /// <summary>Calls an event handler (object sender, EventArgs e) by name.</summary>
+        public static void Click(object target, string handler)
+        {
+            try
+            {
+                target.GetType().GetMethod(handler, Any, null, new[] { typeof(object), typeof(EventArgs) }, null)
+                    .Invoke(target, new object[] { null, EventArgs.Empty });
+            }
+            catch (TargetInvocationException e)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            }
+        }
+    }
+}
