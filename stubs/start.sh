@@ -72,6 +72,8 @@ pids+=($!)
 echo "instrument stand-ins: Fluke 5520 $workdir/COM1, Fluke 45 A/B/C/I $workdir/COM8 COM6 COM7 COM9"
 # ---- end of instrument stand-ins
 
+# Notepad stand-in (stubs/notepad) for the text files the program opens.
+export PATH="$repo/stubs/notepad:$PATH"
 cd "$workdir"
 if [ -n "${DISPLAY:-}" ]; then
 	LD_PRELOAD="$shim" MONO_IOMAP=all mono "$repo/$program"

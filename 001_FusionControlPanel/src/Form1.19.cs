@@ -320,7 +320,9 @@ namespace FusionControlPanel
                 this.cbCalibrationEnable.TabIndex = 115;
                 this.cbCalibrationEnable.Text = "Enable";
                 this.cbCalibrationEnable.UseVisualStyleBackColor = true;
-                this.cbCalibrationEnable.CheckStateChanged += new System.EventHandler(this.cbCalibrationEnable_CheckStateChanged);
+                // CheckedChanged, not CheckStateChanged: Mono raises CheckStateChanged only on a click,
+                // not when the OEM zero and OEM calibration code set Checked.
+                this.cbCalibrationEnable.CheckedChanged += new System.EventHandler(this.cbCalibrationEnable_CheckStateChanged);
                 // 
                 // textBoxSignalValue
                 // 

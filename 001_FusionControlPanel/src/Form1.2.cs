@@ -15,7 +15,9 @@ namespace FusionControlPanel
         /// </summary>
         void WorkerMethod_ZeroOffsets()
         {
-            timerRTV.Stop();
+            // A WinForms timer belongs to the UI thread: stopped and restarted there, or it never
+            // ticks again once the worker has restarted it.
+            Invoke(new MethodInvoker(timerRTV.Stop));
             // Calibration parameter is set before any channel is zeroed. The real-time view timer
             // is stopped first so its polling does not share the interface with zeroing, and it is
             // restarted at the end whether or not zeroing was aborted.
@@ -82,7 +84,7 @@ namespace FusionControlPanel
                 Invoke(new SafeUpdateEx(SafeUpdateZeroOffsets), oParam);
             }
 
-            timerRTV.Start();
+            Invoke(new MethodInvoker(timerRTV.Start));
         }
 
         /// <summary>

@@ -955,12 +955,90 @@ namespace FusionControlPanel
             int[] productionTestResults = null;
             uint addr = 0;
 
+            if (_portConnected == false)
+            {
+                MessageBox.Show(_noConnectionString, _errorMsgBoxString);
+                return false;
+            }
+
+            timerRTV.Stop();
+            this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+            try
+            {
+                // The inverse of initMFGProgramString: type and legs are stored from 1 while the
+                // combo indices start at 0, module rating and config data are typed in hex, aux
+                // config 0 is off and 1 on, and the special product is the SP combo index (the
+                // designer's "00" is no list entry and means none). Every field is read before
+                // anything is written, so a bad entry writes nothing.
+                int modelType = comboBoxMFGType.SelectedIndex + 1;
+                int numLegsOfControl = comboBoxMFGLegsControl.SelectedIndex + 1;
+                int moduleRating = Convert.ToInt32(textBoxMFGModuleRating.Text, 16);
+                int comm = comboBoxMFGComm.SelectedIndex;
+                int configData = Convert.ToInt32(textBoxMFGConfigData.Text, 16);
+                int auxConfig = comboBoxMFGAuxCfg.SelectedIndex;
+                int specialProduct = comboBoxMFGSP.SelectedIndex;
+                if (specialProduct < 0) specialProduct = 0;
+
+                if ((modelType < 1) || (numLegsOfControl < 1) || (comm < 0) || (auxConfig < 0))
+                {
+                    result = false;
+                    MessageBox.Show("Select the model type, legs of control, comm and aux config from their lists.", _errorMsgBoxString);
+                }
+                else
+                {
+                    eFusionParam[] fields = { eFusionParam.CP600_Model_Type, eFusionParam.CP601_Legs_Control, eFusionParam.CP602_Model_Module_Rating,
+                                              eFusionParam.CP603_Communications, eFusionParam.CP604_Config_Data, eFusionParam.CP605_Aux_Config_Data,
+                                              eFusionParam.CP618_Special_Product };
+                    int[] values = { modelType, numLegsOfControl, moduleRating, comm, configData, auxConfig, specialProduct };
+                    for (int i = 0; i < fields.Length; i++)
+                    {
+                        _Fusion.SetParameter(fields[i], (uint)values[i]);
+                        _Fusion.paramDict[fields[i]].SetValue(values[i]);
+                    }
+
+                    // A unit's first programming also gives each module the rating of its code.
+                    if (bInitialProgram) result = programModuleRatings(modelType, numLegsOfControl);
+
+                    labelDevice.Text = _Fusion.GetModelIDString() + "\n   Serial No: (" + _usbSerialNumber + ")";
+                }
+            }
+            catch (Exception ex)
+            {
+                result = false;
+                MessageBox.Show(ex.Message, _errorMsgBoxString);
+            }
+            this.Cursor = System.Windows.Forms.Cursors.Default;
+
             timerRTV.Enabled = true;
             return result;
         }
+
+        /// <summary>
+        /// CP602 holds one rating code (hex digit 0-F) per module, module A in the top digit, as
+        /// buttonStoreCurrentCal_Click reads it (CP602 >> 12). Each module's current rating
+        /// (CP626, CP635, CP644, CP653) is the current sense of its code in the table that handler
+        /// uses. Single phase and DC units fire a zone through one module; a three phase zone fires
+        /// numLegsOfControl modules, which all take the code of the zone's first module.
+        /// </summary>
         private bool programModuleRatings(int modelType, int numLegsOfControl)
         {
             bool bRetVal = true;
+            double[] VsenseValues = new double[16] { 1, 100, 100, 200, 200, 200, 300, 300, 600, 600,
+                                                    1000, 1000, 1000, 1500, 1500, 0 };
+            eFusionParam[] moduleRatings = { eFusionParam.CP626_Module_A_I_Rating, eFusionParam.CP635_Module_B_I_Rating,
+                                             eFusionParam.CP644_Module_C_I_Rating, eFusionParam.CP653_Module_D_I_Rating };
+            int rating = _Fusion.paramDict[eFusionParam.CP602_Model_Module_Rating].GetValue();
+            int modulesPerZone = 1;
+            if ((modelType != (int)CP600.DC) && (numLegsOfControl != (int)CP601.Single_Phase)) modulesPerZone = numLegsOfControl;
+
+            for (int module = 0; module < moduleRatings.Length; module++)
+            {
+                int firstOfZone = module - (module % modulesPerZone);
+                int code = (rating >> (12 - 4 * firstOfZone)) & 0xF;
+                int amps = (int)VsenseValues[code];
+                _Fusion.SetParameter(moduleRatings[module], (uint)amps);
+                _Fusion.paramDict[moduleRatings[module]].SetValue(amps);
+            }
             return bRetVal;
         }
         private void buttonManualSetSerialNumber_Click(object sender, EventArgs e)
@@ -1041,6 +1119,23 @@ namespace FusionControlPanel
 
         private void buttonUnlock_Click(object sender, EventArgs e)
         {
+            if (_portConnected == true)
+            {
+                try
+                {
+                    // The UNLOCK coil sets the MFG unlocked bit of MP335 (the Locked/Unlocked
+                    // indicator) until the next processor reset.
+                    _Fusion.Command(FUSION_COMMAND.UNLOCK, (ushort)1);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, _errorMsgBoxString);
+                }
+            }
+            else
+            {
+                MessageBox.Show(_noConnectionString, _errorMsgBoxString);
+            }
         }
 
         private void linkLabelALRALOR_MouseClick(object sender, MouseEventArgs e)

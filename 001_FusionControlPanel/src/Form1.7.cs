@@ -659,7 +659,7 @@ namespace FusionControlPanel
             {
                 try
                 {
-                    _Fusion.SetParameter(eFusionParam.eFP_UNIT_SPECIAL, 1);
+                    _Fusion.SetParameter(eFusionParam.SP109_Clear_Error_Latch, 1);
                 }
                 catch (System.Exception exc)
                 {

@@ -546,63 +546,12 @@ namespace FusionControlPanel
                 MessageBox.Show("No FUSION devices connected.", "Error");
                 return;
             }
-            // The RTV timer is stopped for the whole run so its ticks do not touch the device
-            // during zeroing.
-            timerRTV.Stop();
-            this.Cursor = Cursors.WaitCursor;
-            // Starts from LINE_A, whichever drives are selected.
-            _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, (uint)CAL391.LINE_A);
-            labelZeroingProgress.Text = "Zeroing Started";
-
-            // The abort flag is checked only between gate drives. A drive that has started zeroing
-            // runs to the end.
-            if (checkBoxGateDriveA.Checked == true && bAbortZero == false)
-            {
-                labelZeroingProgress.Text = "Zeroing Gate Drive A";
-                // Lets the progress label repaint, and lets queued UI events run, while the UI
-                // thread is about to block in zeroChannel.
-                Application.DoEvents();
-                Thread.Sleep(100);
-                zeroChannel((uint)CAL391.LINE_A, (uint)CAL391.LOAD_A);
-            }
-
-            if (checkBoxGateDriveB.Checked == true && bAbortZero == false)
-            {
-                labelZeroingProgress.Text = "Zeroing Gate Drive B";
-                Application.DoEvents();
-                Thread.Sleep(100);
-                zeroChannel((uint)CAL391.LINE_B, (uint)CAL391.LOAD_B);
-            }
-
-            if (checkBoxGateDriveC.Checked == true && bAbortZero == false)
-            {
-                labelZeroingProgress.Text = "Zeroing Gate Drive C";
-                Application.DoEvents();
-                Thread.Sleep(100);
-                zeroChannel((uint)CAL391.LINE_C, (uint)CAL391.LOAD_C);
-
-            }
-
-            if (checkBoxGateDriveD.Checked == true && bAbortZero == false)
-            {
-                labelZeroingProgress.Text = "Zeroing Gate Drive D";
-                Application.DoEvents();
-                Thread.Sleep(100);
-                zeroChannel((uint)CAL391.LINE_D, (uint)CAL391.LOAD_D);
-            }
-                
-
-            // Shows the aborted or completed text depending on the flag left after the last drive.
-            if (bAbortZero == true)
-            {
-                labelZeroingProgress.Text = "Zeroing Abortedd";
-            }
-            else
-            {
-                labelZeroingProgress.Text = "Zeroing Completed";
-            }
-            this.Cursor = Cursors.Default;
-            timerRTV.Start();
+            // Zeroing runs on its worker thread (WorkerMethod_ZeroOffsets), so the window stays live:
+            // the worker stops the RTV timer for the whole run and shows its progress in
+            // labelZeroingProgress.
+            Thread zeroThread = new Thread(new ThreadStart(WorkerMethod_ZeroOffsets));
+            zeroThread.IsBackground = true;
+            zeroThread.Start();
         }
 
         /// <summary>

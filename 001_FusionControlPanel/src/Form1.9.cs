@@ -132,8 +132,10 @@ namespace FusionControlPanel
             // files already stored stay in the CSV, and the rest are skipped.
             try
             {
-                // Load each unit parameter file and store it in the database file.
-                string[] files = Directory.GetFiles("C:\\MFG_Units", "FUSION_*.xml");
+                // Load each unit parameter file and store it in the database file. The folder is
+                // the MFGUnitsFolder setting, C:\MFG_Units when absent.
+                string folder = System.Configuration.ConfigurationManager.AppSettings["MFGUnitsFolder"] ?? "C:\\MFG_Units";
+                string[] files = Directory.GetFiles(folder, "FUSION_*.xml");
                 // Directory.GetFiles gives no guaranteed order, so records may be appended in any
                 // file order.
                 for (int i = 0; i < files.Length; i++)
@@ -142,12 +144,11 @@ namespace FusionControlPanel
                     // the parameters just read from that file.
                     _Fusion.LoadParamFile(files[i], true);
                     DateTime lastWrite = Directory.GetLastWriteTime(files[i]);
-                    // Offset 20 is the length of the prefix "C:\MFG_Units\FUSION_" (13 + 7
-                    // characters), so the unit id is the 8 characters after "FUSION_". For
-                    // example, "C:\MFG_Units\FUSION_AB123456.xml" gives "AB123456". A shorter name
+                    // The unit id is the 8 characters after "FUSION_". For example,
+                    // "C:\MFG_Units\FUSION_AB123456.xml" gives "AB123456". A shorter name
                     // throws and ends the loop.
-                    string unitId = files[i].Substring(20, 8);
-                    _Fusion.StoreToDbaseFile(unitId, files[i], lastWrite, "C:\\MFG_Units\\Fusiondbase.csv");
+                    string unitId = Path.GetFileName(files[i]).Substring(7, 8);
+                    _Fusion.StoreToDbaseFile(unitId, files[i], lastWrite, Path.Combine(folder, "Fusiondbase.csv"));
                 }
             }
             catch (Exception ex)

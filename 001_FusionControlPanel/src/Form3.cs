@@ -91,6 +91,9 @@ namespace FusionControlPanel
             textBoxMeterValue.Text = value.ToString();
             textBoxMeterValue.SelectAll();
 
+            // The wizard shows the same form for every step; Mono keeps the last step's result
+            // until it is cleared.
+            this.DialogResult = DialogResult.None;
             DialogResult result = ShowDialog();
             if (result == DialogResult.OK)
             {

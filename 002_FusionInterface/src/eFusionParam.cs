@@ -399,7 +399,6 @@ namespace Fusion.Interface
     eFP_LINETYPEMON = 521,
     eFP_LINEPHASE = 522,
     eFP_UmLinePhase = 523,
-    eFP_UNIT_SPECIAL = 524,
     eFP_LAN_IP_Address3 = 525,
     eFP_LoadTRip0 = 526,
     eFP_UmLineVoltage = 527,
@@ -625,6 +624,21 @@ namespace Fusion.Interface
     XP1908_CUST_TEXT_P1_VTI = 1908,
     XP1909_CUST_TEXT_P1_VTI = 1909,
     XP1910_CUST_TEXT_P1_VTI = 1910,
-    XP1911_CUST_TEXT_P1_VTI = 1911
+    XP1911_CUST_TEXT_P1_VTI = 1911,
+    // DC current compensation points 1-6 (two words each): the controller's reading at the point,
+    // then the meter entry in hundredths of an amp, as the current compensation wizard writes
+    // them and Load Calibration (CAL_RELOAD.DC, 1920-1942) restores them from a file.
+    CAL1920_DC_Comp_Pt1_Reading = 1920,
+    CAL1922_DC_Comp_Pt1_Entry = 1922,
+    CAL1924_DC_Comp_Pt2_Reading = 1924,
+    CAL1926_DC_Comp_Pt2_Entry = 1926,
+    CAL1928_DC_Comp_Pt3_Reading = 1928,
+    CAL1930_DC_Comp_Pt3_Entry = 1930,
+    CAL1932_DC_Comp_Pt4_Reading = 1932,
+    CAL1934_DC_Comp_Pt4_Entry = 1934,
+    CAL1936_DC_Comp_Pt5_Reading = 1936,
+    CAL1938_DC_Comp_Pt5_Entry = 1938,
+    CAL1940_DC_Comp_Pt6_Reading = 1940,
+    CAL1942_DC_Comp_Pt6_Entry = 1942
   }
 }

@@ -1,7 +1,8 @@
 // Stand-in for the SCR power controller's memory: its Modbus holding registers and command
 // coils. It starts from a parameter XML in the format FusionInterface.SaveParamFile writes
-// (xmlFusionParam[]), and computes the live values (the MP2xx block) from what that file and
-// the program's writes hold: line voltage, load resistance, setpoints, limits, full scales.
+// (xmlFusionParam[]), and computes the live values (the MP2xx block, and the blocks from 401
+// that the power analyzer test reads) from what that file and the program's writes hold: line
+// voltage, load resistance, setpoints, limits, full scales.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -146,6 +147,16 @@ namespace FusionStandIn
 			{
 				Registers[(int)eFusionParam.MP345_Error_Latch] = 0;
 				Registers[address] = 0;
+			}
+			// DC current compensation: a meter entry (the low word of 1922 + 4k, k = 0-5) makes the
+			// unit keep its own load current reading of that moment (tenths of an amp, as MP222) at
+			// 1920 + 4k. In control mode 2 (Load Calibration restoring a file) entries are only stored.
+			int comp = address - (int)eFusionParam.CAL1922_DC_Comp_Pt1_Entry - 1;
+			if (comp >= 0 && comp <= 20 && comp % 4 == 0 && Registers[(int)eFusionParam.SP003_Control_Mode_Zone_1] != 2)
+			{
+				Update();
+				Registers[address - 3] = 0;
+				Registers[address - 2] = Registers[(int)eFusionParam.MP222_Load_Current_A];
 			}
 		}
 
@@ -335,7 +346,7 @@ namespace FusionStandIn
 		/// with a slow 0.3 % swing, and drives the load resistance the file gives it
 		/// (MP223/228/233/238). Single phase units have a zone per leg, three phase units a zone per
 		/// two or three legs (CP601). A zone's output fraction is its setpoint (digital
-		/// setpoint n for zone n, or analog setpoint 1) while the controller is enabled, cut back to
+		/// setpoint 1 of zone n, SP100 + 2(n-1), or analog setpoint 1) while the controller is enabled, cut back to
 		/// the voltage, current and power limits; in closed loop (SP003) it is
 		/// the output that brings the feedback (SP001: voltage, current or power) to the setpoint
 		/// as a share of the full scale. The load voltage of burst firing is then
@@ -384,7 +395,7 @@ namespace FusionStandIn
 				int zb = 20 * zone;
 				double vLine = _lineNominal[leg] * (1.0 + 0.003 * Math.Sin(2 * Math.PI * t / 20.0));
 				double r = Registers[lb + 3] / 10.0;
-				double sp = digital ? Registers[(int)eFusionParam.SP100_Digital_Setpoint_1 + zone] / 100.0
+				double sp = digital ? Registers[(int)eFusionParam.SP100_Digital_Setpoint_1 + 2 * zone] / 100.0
 					: (short)Registers[(int)eFusionParam.MP202_Analog_SetPt_1] / 100.0;
 				sp = Math.Max(0, Math.Min(100, sp));
 				double f = enabled ? sp / 100.0 : 0;
@@ -480,7 +491,34 @@ namespace FusionStandIn
 				Registers[(int)eFusionParam.MP352_LoadPowerPct_Zone_1 + 5 * z] = Scaled(pPct, 100);
 				if (zoneFault[z]) zoneStatus |= 0x0001 << z;
 				if (running && zoneWarn[z] == 0) zoneStatus |= 0x0010 << z;
+
+				// Conversion zone block n (ZONE1_V1 + 10(n-1)): load voltage and current of the zone's
+				// first leg (tenths), its power factor (hundredths) and power (W).
+				int zc = (int)eFusionParam.ZONE1_V1_D_AND_E_PARAM_VALUES + 10 * z;
+				int first = (int)eFusionParam.MP221_Load_Voltage_A + 5 * (threePhase ? legsCfg * z : z);
+				bool inRange = first <= (int)eFusionParam.MP236_Load_Voltage_D;
+				Registers[zc] = inRange ? Registers[first] : (ushort)0;
+				Registers[zc + 1] = inRange ? Registers[first + 1] : (ushort)0;
+				Registers[zc + 2] = Registers[(int)eFusionParam.MP247_Power_Factor_Zone_1 + zr];
+				Registers[zc + 3] = (ushort)Math.Round(zoneP[z]);
 			}
+			// Measured values of the power analyzer test: line (= output) frequency, load voltage and
+			// current of legs A-C, and of zone 1 (the three-phase load) its power factor, power (W),
+			// state, output and command (whole percent).
+			Registers[(int)eFusionParam.ZONE1_FREQ_DIRECT_PARAM_VALUES] = Registers[(int)eFusionParam.MP219_Line_Frequency];
+			Registers[(int)eFusionParam.RV_OUTPUTFREQUENCY_HZ] = Registers[(int)eFusionParam.MP219_Line_Frequency];
+			Registers[(int)eFusionParam.RV_ZONE1_V_RMS] = Registers[(int)eFusionParam.MP221_Load_Voltage_A];
+			Registers[(int)eFusionParam.RV_ZONE1_I_RMS] = Registers[(int)eFusionParam.MP222_Load_Current_A];
+			Registers[(int)eFusionParam.RV_ZONE2_V_RMS] = Registers[(int)eFusionParam.MP226_Load_Voltage_B];
+			Registers[(int)eFusionParam.RV_ZONE2_I_RMS] = Registers[(int)eFusionParam.MP227_Load_Current_B];
+			Registers[(int)eFusionParam.RV_ZONE3_V_RMS] = Registers[(int)eFusionParam.MP231_Load_Voltage_C];
+			Registers[(int)eFusionParam.RV_ZONE3_I_RMS] = Registers[(int)eFusionParam.MP232_Load_Current_C];
+			Registers[(int)eFusionParam.RV_TOTAL_PWRFACTOR] = Registers[(int)eFusionParam.MP247_Power_Factor_Zone_1];
+			Registers[(int)eFusionParam.RV_TOTALREALPOWERMEASURED_WATTS] = (ushort)Math.Round(zoneP[0]);
+			Registers[(int)eFusionParam.RV_OUTPUTSTATECHANGE_STATE_ZONES] = Registers[(int)eFusionParam.MP248_Controller_State_Zone_1];
+			Registers[(int)eFusionParam.RV_GAINWARE_I_PER_PHASE] = (ushort)Math.Round(100.0 * zoneFraction[0]);
+			Registers[(int)eFusionParam.RV_GAINWARE_V] = (ushort)Math.Round(zoneCmd[0]);
+			Registers[(int)eFusionParam.INPUT_PHASES] = (ushort)(threePhase ? 3 : 1);
 			if (threePhase) lineStatus |= 0x0010;
 			Registers[(int)eFusionParam.MP342_ACLineStatus] = (ushort)(lineStatus | 0x00C0);
 			Registers[(int)eFusionParam.MP344_ZoneStatus] = (ushort)zoneStatus;

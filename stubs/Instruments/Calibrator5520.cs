@@ -9,7 +9,6 @@ namespace BenchInstruments
 	public class Calibrator5520
 	{
 		private readonly object _lock = new object();
-		private bool _remote;
 		private bool _operating;
 		private double _volts;
 		private double _amps;
@@ -17,20 +16,8 @@ namespace BenchInstruments
 		private double _hertz;
 		private double _dcOffset;
 
-		public bool Remote { get { lock (_lock) return _remote; } }
-
 		/// <summary>True in OPER, false in STBY (the state after power-up).</summary>
 		public bool Operating { get { lock (_lock) return _operating; } }
-
-		public double Volts { get { lock (_lock) return _volts; } }
-
-		public double Amps { get { lock (_lock) return _amps; } }
-
-		public double AuxVolts { get { lock (_lock) return _auxVolts; } }
-
-		public double Hertz { get { lock (_lock) return _hertz; } }
-
-		public double DcOffset { get { lock (_lock) return _dcOffset; } }
 
 		/// <summary>
 		/// One command line. OUT sets the whole output: up to two voltages (main, then aux), a current
@@ -45,7 +32,6 @@ namespace BenchInstruments
 				switch (words[0].ToUpperInvariant())
 				{
 					case "REMOTE":
-						_remote = true;
 						break;
 					case "OPER":
 						_operating = true;

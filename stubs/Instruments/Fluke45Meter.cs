@@ -34,9 +34,6 @@ namespace BenchInstruments
 			_controller = controller;
 		}
 
-		/// <summary>The function the meter is set to (VDC after *RST and at power-up).</summary>
-		public string Function { get { return _function; } }
-
 		/// <summary>One command line in, the meter's reply (CR LF ended lines) out.</summary>
 		public string Execute(string line)
 		{
@@ -74,8 +71,8 @@ namespace BenchInstruments
 			}
 		}
 
-		/// <summary>What the meter reads now in its function.</summary>
-		public double Reading()
+		/// <summary>What the meter reads now in its function (VDC after *RST and at power-up).</summary>
+		private double Reading()
 		{
 			if (_input == MeterInput.LoopCurrent)
 				return LoopCurrent();

@@ -15,14 +15,13 @@ namespace BenchInstruments
 	public class InstrumentStandIn : IDisposable
 	{
 		private readonly List<Stream> _links = new List<Stream>();
+		private readonly ControllerLink _controller;
 
 		public InstrumentStandIn(int controllerPort)
 		{
-			Controller = new ControllerLink(controllerPort);
+			_controller = new ControllerLink(controllerPort);
 			Calibrator = new Calibrator5520();
 		}
-
-		public ControllerLink Controller { get; }
 
 		public Calibrator5520 Calibrator { get; }
 
@@ -33,11 +32,9 @@ namespace BenchInstruments
 		}
 
 		/// <summary>A Fluke 45 meter on a serial device, wired to the given input.</summary>
-		public Fluke45Meter StartMeter(string devicePath, MeterInput input)
+		public void StartMeter(string devicePath, MeterInput input)
 		{
-			Fluke45Meter meter = new Fluke45Meter(input, Calibrator, Controller);
-			Serve(devicePath, meter.Execute);
-			return meter;
+			Serve(devicePath, new Fluke45Meter(input, Calibrator, _controller).Execute);
 		}
 
 		/// <summary>Reads command lines (ended by LF or CR) from the device and writes back each reply.</summary>
@@ -92,7 +89,7 @@ namespace BenchInstruments
 					s.Dispose();
 				_links.Clear();
 			}
-			Controller.Dispose();
+			_controller.Dispose();
 		}
 
 		public static void Main(string[] args)

@@ -17,8 +17,6 @@ namespace FusionControlPanel.Tests
     /// </summary>
     public class DialogTests
     {
-        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
         [Fact]
         public void UserListChoosesWhichUsbControllerIsOpened()
         {
@@ -31,18 +29,18 @@ namespace FusionControlPanel.Tests
                 uint lockCode = 0;
                 List<string> listed = new List<string>();
 
-                RunForm1(form =>
+                FormRun.Run(form =>
                 {
-                    Connect(form, "radioButtonUSB");
-                    Assert.Equal("H5SECOND", Field(form, "_usbSerialNumber"));
-                    lockCode = ((FusionInterface)Field(form, "_Fusion")).GetParameter(eFusionParam.XP1874_USER_LOCK_CODE_VTI);
+                    FormRun.Connect(form, "radioButtonUSB");
+                    Assert.Equal("H5SECOND", FormRun.Field<string>(form, "_usbSerialNumber"));
+                    lockCode = FormRun.Field<FusionInterface>(form, "_Fusion").GetParameter(eFusionParam.XP1874_USER_LOCK_CODE_VTI);
                 }, dialog =>
                 {
                     if (!(dialog is UserListForm)) return false;
-                    ListBox list = (ListBox)Field(dialog, "listBoxDevices");
+                    ListBox list = FormRun.Field<ListBox>(dialog, "listBoxDevices");
                     foreach (object item in list.Items) listed.Add(item.ToString());
                     list.SelectedItem = "H5SECOND";
-                    Ok(dialog);
+                    FormRun.Field<Button>(dialog, "buttonOK").PerformClick();
                     return true;
                 });
 
@@ -59,19 +57,19 @@ namespace FusionControlPanel.Tests
                 s.Model.Registers[(int)eFusionParam.SP120_MODBUS_Address] = 7;
                 SerialPort port = null;
 
-                RunForm1(form =>
+                FormRun.Run(form =>
                 {
-                    Connect(form, "radioButtonRS485");
-                    Assert.Equal(s.SerialPortName + ", Slave ID 7", Field(form, "_usbSerialNumber"));
-                    port = FindSerialPort(Field(Field(form, "_Fusion"), "_serialMaster"));
+                    FormRun.Connect(form, "radioButtonRS485");
+                    Assert.Equal(s.SerialPortName + ", Slave ID 7", FormRun.Field<string>(form, "_usbSerialNumber"));
+                    port = FindSerialPort(FormRun.Field<object>(FormRun.Field<object>(form, "_Fusion"), "_serialMaster"));
                 }, dialog =>
                 {
                     if (!(dialog is RS485Form)) return false;
-                    ((ComboBox)Field(dialog, "comboBoxPort")).Text = s.SerialPortName;
-                    ((NumericUpDown)Field(dialog, "numericUpDownSlaveID")).Value = 7;
-                    ((ComboBox)Field(dialog, "comboBoxBaudRate")).SelectedItem = eFusionRS485BaudRate.BPS_19200;
-                    ((ComboBox)Field(dialog, "comboBoxByteFormat")).SelectedItem = eFusionRS485ByteFormat.E_8_1;
-                    Ok(dialog);
+                    FormRun.Field<ComboBox>(dialog, "comboBoxPort").Text = s.SerialPortName;
+                    FormRun.Field<NumericUpDown>(dialog, "numericUpDownSlaveID").Value = 7;
+                    FormRun.Field<ComboBox>(dialog, "comboBoxBaudRate").SelectedItem = eFusionRS485BaudRate.BPS_19200;
+                    FormRun.Field<ComboBox>(dialog, "comboBoxByteFormat").SelectedItem = eFusionRS485ByteFormat.E_8_1;
+                    FormRun.Field<Button>(dialog, "buttonOK").PerformClick();
                     return true;
                 });
 
@@ -92,27 +90,27 @@ namespace FusionControlPanel.Tests
                 Func<Form, bool> answer = dialog =>
                 {
                     if (!(dialog is ZENLETIXOverRideForm)) return false;
-                    ((TextBox)Field(dialog, "textBoxCode")).Text = code;
-                    Ok(dialog);
+                    FormRun.Field<TextBox>(dialog, "textBoxCode").Text = code;
+                    FormRun.Field<Button>(dialog, "buttonOK").PerformClick();
                     return true;
                 };
 
-                RunForm1(form =>
+                FormRun.Run(form =>
                 {
-                    Connect(form, "radioButtonUSB");
+                    FormRun.Connect(form, "radioButtonUSB");
                     seen.Clear();
                     ushort powerUps = s.Model.Registers[(int)eFusionParam.MP307_Power_Up_Count];
-                    Call(form, "ButtonCPLD_Click");
+                    FormRun.Click(form, "ButtonCPLD_Click");
                     Assert.False(s.Model.Coils[(int)FUSION_COMMAND.PROGRAM_CPLD]);
                     Assert.Equal(powerUps, s.Model.Registers[(int)eFusionParam.MP307_Power_Up_Count]);
                     Assert.Empty(seen);
                     // The code the program names: programming runs and ends with the reset.
                     code = "7870";
-                    Call(form, "ButtonCPLD_Click");
+                    FormRun.Click(form, "ButtonCPLD_Click");
                     Assert.Equal(powerUps + 1, s.Model.Registers[(int)eFusionParam.MP307_Power_Up_Count]);
                 }, answer, seen);
 
-                Assert.Equal(new[] { "MB:CPLD Programmed, resetting unit" }, seen);
+                Assert.Equal(new[] { "CPLD Programmed, resetting unit" }, seen);
             }
         }
 
@@ -124,13 +122,11 @@ namespace FusionControlPanel.Tests
                 ushort[] before = s.Model.ReadRegisters(1924, 4);
                 int entries = 0;
 
-                RunForm1(form =>
+                FormRun.Run(form =>
                 {
-                    System.IO.File.AppendAllText("/tmp/h5/drv.log", "start\n");
-                    Connect(form, "radioButtonUSB");
-                    System.IO.File.AppendAllText("/tmp/h5/drv.log", "connected\n");
-                    Call(form, "buttonCurrentCompWizard_Click");
-                    Assert.Equal("12.34", ((TextBox)Field(form, "textBoxCurrentCompPt1")).Text);
+                    FormRun.Connect(form, "radioButtonUSB");
+                    FormRun.Click(form, "buttonCurrentCompWizard_Click");
+                    Assert.Equal("12.34", FormRun.Field<TextBox>(form, "textBoxCurrentCompPt1").Text);
                 }, dialog =>
                 {
                     if (!(dialog is Form3)) return false;
@@ -138,12 +134,12 @@ namespace FusionControlPanel.Tests
                     if (entries == 1)
                     {
                         Assert.Equal("Meter Entry 20%", dialog.Text);
-                        ((TextBox)Field(dialog, "textBoxMeterValue")).Text = "12.34";
-                        Ok(dialog);
+                        FormRun.Field<TextBox>(dialog, "textBoxMeterValue").Text = "12.34";
+                        FormRun.Field<Button>(dialog, "buttonOK").PerformClick();
                     }
                     else
                     {
-                        ((Button)Field(dialog, "buttonCancel")).PerformClick();
+                        FormRun.Field<Button>(dialog, "buttonCancel").PerformClick();
                     }
                     return true;
                 });
@@ -162,18 +158,18 @@ namespace FusionControlPanel.Tests
                 s.Model.Registers[(int)eFusionParam.XP1862_USER_LOCK_MSK1_VTI] = 0xABCD;
                 string shown = null;
 
-                RunForm1(form =>
+                FormRun.Run(form =>
                 {
-                    Connect(form, "radioButtonUSB");
-                    Call(form, "ParameterLock");
+                    FormRun.Connect(form, "radioButtonUSB");
+                    FormRun.Click(form, "ParameterLock");
                 }, dialog =>
                 {
                     if (!(dialog is ParameterLock)) return false;
-                    TextBox[] masks = (TextBox[])Field(dialog, "textBoxMask");
+                    TextBox[] masks = FormRun.Field<TextBox[]>(dialog, "textBoxMask");
                     shown = masks[1].Text;
-                    ((TextBox)Field(dialog, "textBoxLockCode")).Text = "1234";
+                    FormRun.Field<TextBox>(dialog, "textBoxLockCode").Text = "1234";
                     masks[0].Text = "00FF";
-                    Ok(dialog);
+                    FormRun.Field<Button>(dialog, "buttonOK").PerformClick();
                     return true;
                 });
 
@@ -193,21 +189,21 @@ namespace FusionControlPanel.Tests
                 ushort p4 = s.Model.Registers[(int)eFusionParam.XP_USER_DISP_P4];
                 string shown = null;
 
-                RunForm1(form =>
+                FormRun.Run(form =>
                 {
-                    Connect(form, "radioButtonUSB");
-                    Call(form, "CustomScreen");
+                    FormRun.Connect(form, "radioButtonUSB");
+                    FormRun.Click(form, "CustomScreen");
                 }, dialog =>
                 {
                     if (!(dialog is CustomDisplayList)) return false;
-                    ((ListBox)Field(dialog, "listBoxSlots")).SelectedIndex = 2;
-                    ComboBox choices = (ComboBox)Field(dialog, "comboBoxParam");
+                    FormRun.Field<ListBox>(dialog, "listBoxSlots").SelectedIndex = 2;
+                    ComboBox choices = FormRun.Field<ComboBox>(dialog, "comboBoxParam");
                     shown = choices.Text;
                     for (int i = 0; i < choices.Items.Count; i++)
                     {
-                        if ((uint)Field(choices.Items[i], "Number") == (uint)eFusionParam.SP002_Firing_Mode_Zone_1) choices.SelectedIndex = i;
+                        if (FormRun.Field<uint>(choices.Items[i], "Number") == (uint)eFusionParam.SP002_Firing_Mode_Zone_1) choices.SelectedIndex = i;
                     }
-                    Ok(dialog);
+                    FormRun.Field<Button>(dialog, "buttonOK").PerformClick();
                     return true;
                 });
 
@@ -217,113 +213,16 @@ namespace FusionControlPanel.Tests
             }
         }
 
-        /// <summary>
-        /// Runs body with a shown Form1 on its own STA thread. A WinForms timer there hands each other
-        /// window of that thread to answer once each time it shows; message boxes are acknowledged (OK/Yes) and noted in seen as
-        /// "MB:" + text. A window that answer does not take is cancelled and fails the test.
-        /// </summary>
-        private static void RunForm1(Action<Form1> body, Func<Form, bool> answer, List<string> seen = null)
-        {
-            Exception error = null;
-            Thread ui = new Thread(() =>
-            {
-                HashSet<Form> answered = new HashSet<Form>();
-                Form1 form = null;
-                try
-                {
-                    using (System.Windows.Forms.Timer driver = new System.Windows.Forms.Timer())
-                    {
-                        driver.Interval = 100;
-                        driver.Tick += (o, e) =>
-                        {
-                            System.IO.File.AppendAllText("/tmp/h5/drv.log", "tick\n");
-                            answered.RemoveWhere(f => !f.Visible);
-                            foreach (Form f in Application.OpenForms) System.IO.File.AppendAllText("/tmp/h5/drv.log", DateTime.Now.ToString("HH:mm:ss.fff") + " " + f.GetType().FullName + " '" + f.Text + "' vis=" + f.Visible + " ir=" + f.InvokeRequired + " ans=" + answered.Contains(f) + "\n");
-                            foreach (Form f in Application.OpenForms)
-                            {
-                                if (f == form || f.InvokeRequired || !f.Visible || answered.Contains(f)) continue;
-                                answered.Add(f);
-                                try
-                                {
-                                    if (f.GetType().FullName.EndsWith("MessageBoxForm"))
-                                    {
-                                        if (seen != null) seen.Add("MB:" + Field(f, "msgbox_text"));
-                                        f.DialogResult = (MessageBoxButtons)Field(f, "msgbox_buttons") == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
-                                    }
-                                    else if (!answer(f))
-                                    {
-                                        throw new Exception("unexpected window " + f.GetType().Name + " \"" + f.Text + "\"");
-                                    }
-                                }
-                                catch (Exception ex)
-                                {
-                                    if (error == null) error = ex;
-                                    f.DialogResult = DialogResult.Cancel;
-                                }
-                                return;
-                            }
-                        };
-                        // Mono attaches a timer only to a thread that already has a message queue.
-                        Application.DoEvents();
-                        driver.Start();
-                        using (form = new Form1())
-                        {
-                            form.Show();
-                            Application.DoEvents();
-                            body(form);
-                            form.Close();
-                        }
-                    }
-                }
-                catch (Exception ex)
-                {
-                    if (error == null) error = ex;
-                }
-            });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            Assert.True(ui.Join(120000), "Form1 did not finish");
-            if (error != null) throw new Exception("Form1 run failed", error);
-        }
-
-        private static void Connect(Form1 form, string radioButton)
-        {
-            ((RadioButton)Field(form, radioButton)).Checked = true;
-            Call(form, "buttonConnect_Click");
-            Assert.True((bool)Field(form, "_portConnected"), "not connected");
-        }
-
-        private static void Ok(Form dialog)
-        {
-            ((Button)Field(dialog, "buttonOK")).PerformClick();
-        }
-
         private static SerialPort FindSerialPort(object master)
         {
             for (Type t = master.GetType(); t != null; t = t.BaseType)
             {
-                foreach (FieldInfo f in t.GetFields(Any | BindingFlags.DeclaredOnly))
+                foreach (FieldInfo f in t.GetFields(FormRun.Any | BindingFlags.DeclaredOnly))
                 {
                     if (f.GetValue(master) is SerialPort) return (SerialPort)f.GetValue(master);
                 }
             }
             throw new Exception("no SerialPort in " + master.GetType().Name);
-        }
-
-        private static object Field(object target, string name)
-        {
-            for (Type t = target.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, Any);
-                if (f != null) return f.GetValue(target);
-            }
-            throw new MissingFieldException(target.GetType().Name, name);
-        }
-
-        private static void Call(object target, string method)
-        {
-            target.GetType().GetMethod(method, Any, null, new[] { typeof(object), typeof(EventArgs) }, null)
-                .Invoke(target, new object[] { null, EventArgs.Empty });
         }
     }
 }

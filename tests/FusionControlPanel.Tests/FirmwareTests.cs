@@ -109,10 +109,13 @@ namespace FusionControlPanel.Tests
             ui.Start();
             bool finished = ui.Join(60000);
             Directory.Delete(Path.GetDirectoryName(hexPath), true);
-            Assert.True(finished, "flash() did not finish");
+            Assert.True(finished, "flash() did not finish; dialogs: " + string.Join(" | ", seen) + "; last on top: " + _lastOnTop);
             if (error != null) throw new Exception("flash() failed", error);
             return seen;
         }
+
+        private static string _lastOnTop;
+        private static Form _pending;
 
         private static void Answer(string hexPath, List<string> seen)
         {
@@ -121,7 +124,11 @@ namespace FusionControlPanel.Tests
             {
                 if (!(f is Form1) && f.Visible) top = f;
             }
-            if (top == null) return;
+            _lastOnTop = top == null ? "Form1" : top.GetType().Name + " " + top.Text;
+            // A dialog is answered on the tick after the one that first saw it, once it is up.
+            bool settled = top != null && top == _pending;
+            _pending = top;
+            if (!settled) return;
 
             string type = top.GetType().FullName;
             if (type.EndsWith("MessageBoxForm"))

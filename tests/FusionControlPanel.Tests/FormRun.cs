@@ -16,17 +16,17 @@ namespace FusionControlPanel.Tests
         public const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
         /// <summary>
-        /// Runs body with a shown Form1. A WinForms timer answers each other window once: message boxes with
+        /// Runs body with a shown Form1. A WinForms timer answers each other window each time it shows: message boxes with
         /// their OK/Yes button (their texts are returned, start-up prompts included), other dialogs through
         /// answer; a dialog that answer does not take (or no answer given) is cancelled and fails the run.
+        /// The texts go to boxes when given, so body can look at them as they come.
         /// </summary>
-        public static List<string> Run(Action<Form1> body, Func<Form, bool> answer = null)
+        public static List<string> Run(Action<Form1> body, Func<Form, bool> answer = null, List<string> boxes = null)
         {
-            List<string> boxes = new List<string>();
+            if (boxes == null) boxes = new List<string>();
             Exception error = null;
             Thread ui = new Thread(() =>
             {
-                HashSet<Form> answered = new HashSet<Form>();
                 Form1 form = null;
                 try
                 {
@@ -35,11 +35,10 @@ namespace FusionControlPanel.Tests
                         driver.Interval = 100;
                         driver.Tick += (o, e) =>
                         {
-                            answered.RemoveWhere(f => !f.Visible);
                             foreach (Form f in Application.OpenForms)
                             {
-                                if (f == form || f.InvokeRequired || !f.Visible || answered.Contains(f)) continue;
-                                answered.Add(f);
+                                // A dialog already answered (Form1 may show one again) has a result until it hides.
+                                if (f == form || f.InvokeRequired || !f.Visible || f.DialogResult != DialogResult.None) continue;
                                 try
                                 {
                                     if (f.GetType().FullName.EndsWith("MessageBoxForm"))

@@ -4,8 +4,6 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using BenchInstruments;
@@ -91,67 +89,24 @@ namespace FusionControlPanel.Tests
             }
         }
 
-        private static T Field<T>(Form1 form, string name)
-        {
-            return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Click(Form1 form, string handler)
-        {
-            typeof(Form1).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
         /// <summary>
-        /// On an STA thread: opens Form1, connects it (USB, the stand-in's one device) and runs body. Message
-        /// boxes that come up are answered with their first button, other dialogs (the CSV save dialog) are
-        /// cancelled; the texts of the message boxes body brought up are returned (not the start-up prompts).
+        /// Form1 (FormRun) connected over USB to the stand-in's one device, then body; returns the texts of the
+        /// message boxes, the start-up prompts left out. A file dialog (the Yokogawa comparison's CSV file) is
+        /// cancelled.
         /// </summary>
         private static List<string> Connected(Action<Form1> body)
         {
-            List<string> boxes = new List<string>();
-            ExceptionDispatchInfo failure = null;
-            Thread ui = new Thread(() =>
+            List<string> boxes = FormRun.Run(form =>
             {
-                System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 200 };
-                answer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => !(f is Form1)).ToList())
-                    {
-                        FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                        if (text == null)
-                        {
-                            box.Close();
-                            continue;
-                        }
-                        boxes.Add((string)text.GetValue(box));
-                        box.Controls.OfType<Button>().OrderBy(b => b.Left).First().PerformClick();
-                    }
-                };
-                answer.Start();
-                try
-                {
-                    using (Form1 form = new Form1())
-                    {
-                        form.Show();
-                        Application.DoEvents();
-                        Click(form, "buttonConnect_Click");
-                        Assert.Equal("Connected", Field<Label>(form, "lblDeviceConnection").Text);
-                        boxes.Clear();
-                        body(form);
-                        form.Close();
-                    }
-                }
-                catch (Exception e)
-                {
-                    failure = ExceptionDispatchInfo.Capture(e);
-                }
-                answer.Dispose();
+                FormRun.Connect(form);
+                body(form);
+            }, dialog =>
+            {
+                if (!dialog.GetType().FullName.EndsWith("CommonDialog+DialogForm")) return false;
+                dialog.DialogResult = DialogResult.Cancel;
+                return true;
             });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            ui.Join();
-            failure?.Throw();
-            return boxes;
+            return boxes.Where(b => !b.StartsWith("Your computer may be set to Large Fonts") && !b.StartsWith("Please adjust your display resolution")).ToList();
         }
 
         private static double Number(string text)
@@ -164,25 +119,26 @@ namespace FusionControlPanel.Tests
         {
             using (Bench bench = Bench.Start())
             {
-                Connected(form =>
+                List<string> boxes = Connected(form =>
                 {
-                    Click(form, "buttonFluke45_Click");
+                    FormRun.Click(form, "buttonFluke45_Click");
                     foreach (string meter in new[] { "_fluke45A", "_fluke45B", "_fluke45C", "_fluke45I" })
-                        Assert.True(Field<ZENLETIX.Fluke.Fluke45>(form, meter).bIsOpen(), meter);
-                    Assert.True(Field<System.Windows.Forms.Timer>(form, "timerFluke").Enabled);
+                        Assert.True(FormRun.Field<ZENLETIX.Fluke.Fluke45>(form, meter).bIsOpen(), meter);
+                    Assert.True(FormRun.Field<System.Windows.Forms.Timer>(form, "timerFluke").Enabled);
 
                     // One tick of timerFluke: with the calibrator in standby the line meters read the
                     // controller's line voltages (legs A-C); the current meter its analog output, off here.
-                    Click(form, "timer2_Tick");
-                    Assert.Equal(bench.Register(eFusionParam.MP220_Line_Voltage_A, 10), Number(Field<Label>(form, "labelFluke45A").Text), 1.0);
-                    Assert.Equal(bench.Register(eFusionParam.MP225_Line_Voltage_B, 10), Number(Field<Label>(form, "labelFluke45B").Text), 1.0);
-                    Assert.Equal(bench.Register(eFusionParam.MP230_Line_Voltage_C, 10), Number(Field<Label>(form, "labelFluke45C").Text), 1.0);
-                    Assert.Equal("0.000", Field<Label>(form, "labelFluke45I").Text);
+                    FormRun.Click(form, "timer2_Tick");
+                    Assert.Equal(bench.Register(eFusionParam.MP220_Line_Voltage_A, 10), Number(FormRun.Field<Label>(form, "labelFluke45A").Text), 1.0);
+                    Assert.Equal(bench.Register(eFusionParam.MP225_Line_Voltage_B, 10), Number(FormRun.Field<Label>(form, "labelFluke45B").Text), 1.0);
+                    Assert.Equal(bench.Register(eFusionParam.MP230_Line_Voltage_C, 10), Number(FormRun.Field<Label>(form, "labelFluke45C").Text), 1.0);
+                    Assert.Equal("0.000", FormRun.Field<Label>(form, "labelFluke45I").Text);
                     Assert.True(bench.Register(eFusionParam.MP220_Line_Voltage_A, 10) > 0);
 
-                    Click(form, "buttonFluke45Close_Click");
-                    Assert.False(Field<ZENLETIX.Fluke.Fluke45>(form, "_fluke45A").bIsOpen());
+                    FormRun.Click(form, "buttonFluke45Close_Click");
+                    Assert.False(FormRun.Field<ZENLETIX.Fluke.Fluke45>(form, "_fluke45A").bIsOpen());
                 });
+                Assert.Empty(boxes);
             }
         }
 
@@ -193,7 +149,7 @@ namespace FusionControlPanel.Tests
             {
                 List<string> boxes = Connected(form =>
                 {
-                    Click(form, "buttonFluke45_Click");
+                    FormRun.Click(form, "buttonFluke45_Click");
 
                     // The calibrator set to the high point through the program's Fluke5520 class.
                     ZENLETIX.Fluke.Fluke5520 flk = new ZENLETIX.Fluke.Fluke5520();
@@ -203,9 +159,9 @@ namespace FusionControlPanel.Tests
                     flk.Close();
                     Assert.True(bench.Instruments.Calibrator.Operating);
 
-                    Click(form, "buttonLineAHi_Click");
-                    Assert.Equal("480.000", Field<Label>(form, "labelFluke45A").Text);
-                    Click(form, "buttonFluke45Close_Click");
+                    FormRun.Click(form, "buttonLineAHi_Click");
+                    Assert.Equal("480.000", FormRun.Field<Label>(form, "labelFluke45A").Text);
+                    FormRun.Click(form, "buttonFluke45Close_Click");
                 });
                 Assert.Empty(boxes);
                 ControllerModel model = bench.Controller.Model;
@@ -222,14 +178,14 @@ namespace FusionControlPanel.Tests
             {
                 List<string> boxes = Connected(form =>
                 {
-                    Click(form, "buttonFluke45_Click");
+                    FormRun.Click(form, "buttonFluke45_Click");
                     // As Cal I does it: the zone setpoints (here the 25 % shortcut) and output A enabled.
-                    Click(form, "buttonSetpointsBPct_Click");
-                    Field<CheckBox>(form, "checkBoxSP129_0").CheckState = CheckState.Checked;
+                    FormRun.Click(form, "buttonSetpointsBPct_Click");
+                    FormRun.Field<CheckBox>(form, "checkBoxSP129_0").CheckState = CheckState.Checked;
 
-                    Click(form, "buttonLoadIAMid_Click");
-                    Assert.Equal("6.250", Field<Label>(form, "labelFluke45I").Text);
-                    Click(form, "buttonFluke45Close_Click");
+                    FormRun.Click(form, "buttonLoadIAMid_Click");
+                    Assert.Equal("6.250", FormRun.Field<Label>(form, "labelFluke45I").Text);
+                    FormRun.Click(form, "buttonFluke45Close_Click");
                 });
                 Assert.Empty(boxes);
                 ControllerModel model = bench.Controller.Model;
@@ -247,8 +203,8 @@ namespace FusionControlPanel.Tests
                 string serial = null;
                 List<string> boxes = Connected(form =>
                 {
-                    serial = Field<string>(form, "_usbSerialNumber");
-                    Click(form, "buttonWT3000_Click");
+                    serial = FormRun.Field<string>(form, "_usbSerialNumber");
+                    FormRun.Click(form, "buttonWT3000_Click");
                 });
                 string verdict = boxes.Single(b => b.StartsWith("Power Test = "));
 
@@ -256,7 +212,9 @@ namespace FusionControlPanel.Tests
                 string[] lines = File.ReadAllLines(Path.Combine(bench.Directory, "FUSION_" + serial + "_PowerTest_Zone1.csv"));
                 string[][] rows = lines.Skip(1).Select(l => l.Split(',')).ToArray();
                 Assert.Equal(11 * 5, rows.Length);
-                Assert.Equal(verdict.StartsWith("Power Test = Passed!"), rows.All(r => r[2] == "PASS"));
+                Assert.Equal("Power Test = Passed!", verdict);
+                Assert.StartsWith("Date, Time, Pass / Fail,", lines[0]);
+                Assert.True(rows.All(r => r[2] == "PASS"));
 
                 // Meter U1 and I1 are the load of leg A as the controller drives it: their ratio is the
                 // leg's load resistance.
