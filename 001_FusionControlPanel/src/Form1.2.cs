@@ -18,10 +18,10 @@ namespace FusionControlPanel
             // A WinForms timer belongs to the UI thread: stopped and restarted there, or it never
             // ticks again once the worker has restarted it.
             Invoke(new MethodInvoker(timerRTV.Stop));
-            // Calibration parameter is set before any channel is zeroed. The real-time view timer
-            // is stopped first so its polling does not share the interface with zeroing, and it is
-            // restarted at the end whether or not zeroing was aborted.
-            _Fusion.SetParameter(eFusionParam.ePARAM_CALIBRATE_ACCTL, 3);
+            // The calibration channel is set (3, LINE_A) before any channel is zeroed. The real-time
+            // view timer is stopped first so its polling does not share the interface with zeroing,
+            // and it is restarted at the end whether or not zeroing was aborted.
+            _Fusion.SetParameter(eFusionParam.CAL391Cal_Channel, 3);
             object[] oTxtArr = new object[1];
             oTxtArr[0] = (new string[] { "Zeroing Started", });
             object[] oParam = oTxtArr;

@@ -171,6 +171,7 @@ namespace FusionControlPanel.Tests
         {
             using (StandIn s = StandIn.Start())
             {
+                string[] titles = { "Meter Entry 20%", "Meter Entry 40%", "Meter Entry 70%" };
                 string[] entries = { "22.4", "31.6" };
                 int shown = 0;
                 Form1 main = null;
@@ -187,9 +188,10 @@ namespace FusionControlPanel.Tests
                     Assert.Equal(100, FormRun.Field<Fusion.Interface.FusionInterface>(form, "_Fusion").paramDict[eFusionParam.SP100_Digital_Setpoint_1].GetValue());
                 }, f =>
                 {
+                    // The wizard shows its one Form3 again for each step: 20 % and 40 % take a meter
+                    // reading each, the 70 % entry is cancelled.
                     if (!(f is Form3)) return false;
-                    // 20 % and 40 % take a meter reading each; the 70 % entry is cancelled.
-                    Assert.Equal(new[] { "Meter Entry 20%", "Meter Entry 40%", "Meter Entry 70%" }[shown], f.Text);
+                    Assert.Equal(titles[shown], f.Text);
                     if (shown < entries.Length)
                     {
                         FormRun.Field<TextBox>(f, "textBoxMeterValue").Text = entries[shown];

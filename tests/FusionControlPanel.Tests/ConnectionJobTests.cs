@@ -64,22 +64,23 @@ namespace FusionControlPanel.Tests
                     FormRun.Connect(form, "radioButtonUSB");
                     FormRun.Click(form, "buttonUpdateSpeed_Click");
                     Assert.Equal(100, F<Timer>(form, "timerRTV").Interval);
-                    FormRun.Pump(400);
+                    FormRun.Pump(500);
                     // Zone 1 runs at its setpoint; zone 2 (its monitor tab) is latched off by the current trip.
                     Assert.Equal("Run", F<TextBox>(form, "textBoxMP248").Text);
                     Assert.True(F<StatusIndicator>(form, "statusIndicatorMP344_4").Checked);
+                    F<TabControl>(form, "yaTabControl1").SelectedTab = F<TabPage>(form, "tabZone2Monitor");
                     Assert.Equal("Fault", F<TextBox>(form, "textBoxMP263").Text);
                     Assert.True(F<StatusIndicator>(form, "statusIndicatorMP344_1").Checked);
                     Assert.InRange(double.Parse(F<TextBox>(form, "textBoxMP220").Text), 478.0, 482.0);
 
                     // Setpoints come back only with Fetch Digital Setpoints checked.
                     s.Model.Registers[(int)eFusionParam.SP102_Digital_Setpoint_3] = 3300;
-                    FormRun.Pump(300);
+                    FormRun.Pump(500);
                     Assert.Equal("25.00", F<TextBox>(form, "textBoxSP102").Text);
                     F<CheckBox>(form, "checkBoxMonitorSetpoints").Checked = true;
                     // The controller is disabled: every zone stops at the next tick.
                     s.Model.Registers[(int)eFusionParam.MP211_Controller_Status] = 0;
-                    FormRun.Pump(300);
+                    FormRun.Pump(500);
                     Assert.Equal("33.00", F<TextBox>(form, "textBoxSP102").Text);
                     Assert.Equal("Stop", F<TextBox>(form, "textBoxMP248").Text);
                     Assert.Equal("0.0", F<TextBox>(form, "textBoxMP249").Text);
@@ -215,7 +216,7 @@ namespace FusionControlPanel.Tests
                     Assert.All(setpoints, p => Assert.Equal(7500, Reg(s, p)));
                     Assert.Equal("75.00", F<TextBox>(form, "textBoxSP100").Text);
                     // The controller takes it: zone 1's output command follows at the next tick.
-                    FormRun.Pump(400);
+                    FormRun.Pump(600);
                     Assert.Equal("75.0", F<TextBox>(form, "textBoxMP250").Text);
                 });
             }

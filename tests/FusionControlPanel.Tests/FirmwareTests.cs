@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Fusion.Interface;
 using Xunit;
@@ -16,8 +14,6 @@ namespace FusionControlPanel.Tests
     /// </summary>
     public class FirmwareTests
     {
-        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
         [Fact]
         public void GoodHexFileEndsProgrammedInTheController()
         {
@@ -29,8 +25,8 @@ namespace FusionControlPanel.Tests
 
                 Assert.Equal(image, s.Controller.Bootloader.Memory);
                 Assert.False(s.Model.BootMode);
-                Assert.Contains(seen, m => m.StartsWith("MB:USB Flash Complete"));
-                Assert.DoesNotContain(seen, m => m.StartsWith("MB:Error programming"));
+                Assert.Contains(seen, m => m.StartsWith("USB Flash Complete"));
+                Assert.DoesNotContain(seen, m => m.StartsWith("Error programming"));
             }
         }
 
@@ -43,7 +39,7 @@ namespace FusionControlPanel.Tests
                 string hex = WriteHex(SoftwareRev(s), true, out image);
                 List<string> seen = Flash(hex);
 
-                Assert.Contains("MB:Invalid file checksum", seen);
+                Assert.Contains("Invalid file checksum", seen);
                 Assert.False(s.Model.BootMode);
                 Assert.Empty(s.Controller.Bootloader.Memory);
             }
@@ -71,88 +67,44 @@ namespace FusionControlPanel.Tests
 
         /// <summary>
         /// Connects Form1 over USB, presses Firmware with hexPath as the chosen file and returns what the
-        /// dialogs showed: "MB:" + message box text, "OVERRIDE:" + title, "FILE:" + file dialog title.
-        /// The backup save dialog is cancelled, Yes/No questions (the "continue without a backup?" one)
-        /// are answered Yes and the override dialog is cancelled.
+        /// dialogs showed: the message box texts, "OVERRIDE:" + title. The file dialog opens hexPath, the
+        /// backup save dialog is cancelled, Yes/No questions (the "continue without a backup?" one) are
+        /// answered Yes and the override dialog is cancelled.
         /// </summary>
         private static List<string> Flash(string hexPath)
         {
             List<string> seen = new List<string>();
-            Exception error = null;
-            Thread ui = new Thread(() =>
+            try
             {
-                try
+                FormRun.Run(form =>
                 {
-                    using (System.Windows.Forms.Timer driver = new System.Windows.Forms.Timer())
+                    FormRun.Connect(form);
+                    FormRun.Click(form, "buttonFlash_Click");
+                }, dialog =>
+                {
+                    if (dialog is ZENLETIXOverRideForm)
                     {
-                        driver.Interval = 100;
-                        driver.Tick += (o, e) => Answer(hexPath, seen);
-                        driver.Start();
-                        Form1 form = new Form1();
-                        form.Show();
-                        Application.DoEvents();
-                        ((RadioButton)Field(form, "radioButtonUSB")).Checked = true;
-                        Invoke(form, "buttonConnect_Click");
-                        Assert.True((bool)Field(form, "_portConnected"));
-                        Invoke(form, "buttonFlash_Click");
-                        driver.Stop();
-                        form.Close();
-                        form.Dispose();
+                        seen.Add("OVERRIDE:" + dialog.Text);
+                        dialog.DialogResult = DialogResult.Cancel;
+                        return true;
                     }
-                }
-                catch (Exception ex)
-                {
-                    error = ex;
-                }
-            });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            bool finished = ui.Join(60000);
-            Directory.Delete(Path.GetDirectoryName(hexPath), true);
-            Assert.True(finished, "flash() did not finish; dialogs: " + string.Join(" | ", seen) + "; last on top: " + _lastOnTop);
-            if (error != null) throw new Exception("flash() failed", error);
+                    if (!dialog.GetType().FullName.EndsWith("DialogForm")) return false;
+                    Button open = null;
+                    foreach (Control c in dialog.Controls)
+                    {
+                        if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = hexPath;
+                        if (c is Button && c.Text == "Open") open = (Button)c;
+                    }
+                    if (open != null) open.PerformClick();
+                    else dialog.DialogResult = DialogResult.Cancel;
+                    return true;
+                }, seen);
+            }
+            finally
+            {
+                Directory.Delete(Path.GetDirectoryName(hexPath), true);
+            }
             return seen;
-        }
-
-        private static string _lastOnTop;
-        private static Form _pending;
-
-        private static void Answer(string hexPath, List<string> seen)
-        {
-            Form top = null;
-            foreach (Form f in Application.OpenForms)
-            {
-                if (!(f is Form1) && f.Visible) top = f;
-            }
-            _lastOnTop = top == null ? "Form1" : top.GetType().Name + " " + top.Text;
-            // A dialog is answered on the tick after the one that first saw it, once it is up.
-            bool settled = top != null && top == _pending;
-            _pending = top;
-            if (!settled) return;
-
-            string type = top.GetType().FullName;
-            if (type.EndsWith("MessageBoxForm"))
-            {
-                seen.Add("MB:" + Field(top, "msgbox_text"));
-                top.DialogResult = (MessageBoxButtons)Field(top, "msgbox_buttons") == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
-            }
-            else if (top is ZENLETIXOverRideForm)
-            {
-                seen.Add("OVERRIDE:" + top.Text);
-                top.DialogResult = DialogResult.Cancel;
-            }
-            else if (type.EndsWith("DialogForm"))
-            {
-                seen.Add("FILE:" + top.Text);
-                Button open = null;
-                foreach (Control c in top.Controls)
-                {
-                    if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = hexPath;
-                    if (c is Button && c.Text == "Open") open = (Button)c;
-                }
-                if (open != null) open.PerformClick();
-                else top.DialogResult = DialogResult.Cancel;
-            }
         }
 
         /// <summary>
@@ -205,21 +157,6 @@ namespace FusionControlPanel.Tests
             foreach (byte b in bytes) sum += b;
             bytes.Add((byte)(0x100 - sum));
             return ":" + BitConverter.ToString(bytes.ToArray()).Replace("-", "");
-        }
-
-        private static object Field(object target, string name)
-        {
-            for (Type t = target.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, Any);
-                if (f != null) return f.GetValue(target);
-            }
-            throw new MissingFieldException(target.GetType().Name, name);
-        }
-
-        private static void Invoke(Form1 form, string handler)
-        {
-            typeof(Form1).GetMethod(handler, Any).Invoke(form, new object[] { null, EventArgs.Empty });
         }
     }
 }
