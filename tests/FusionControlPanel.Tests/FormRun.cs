@@ -27,6 +27,9 @@ namespace FusionControlPanel.Tests
             Exception error = null;
             Thread ui = new Thread(() =>
             {
+                // What each dialog's result was once answered: Form1 may show the same dialog again, which
+                // then has another result (or it hides in between).
+                Dictionary<Form, DialogResult> answered = new Dictionary<Form, DialogResult>();
                 Form1 form = null;
                 try
                 {
@@ -35,10 +38,12 @@ namespace FusionControlPanel.Tests
                         driver.Interval = 100;
                         driver.Tick += (o, e) =>
                         {
+                            foreach (Form f in new List<Form>(answered.Keys)) if (!f.Visible) answered.Remove(f);
                             foreach (Form f in Application.OpenForms)
                             {
-                                // A dialog already answered (Form1 may show one again) has a result until it hides.
-                                if (f == form || f.InvokeRequired || !f.Visible || f.DialogResult != DialogResult.None) continue;
+                                DialogResult before;
+                                if (f == form || f.InvokeRequired || !f.Visible) continue;
+                                if (answered.TryGetValue(f, out before) && before == f.DialogResult) continue;
                                 try
                                 {
                                     if (f.GetType().FullName.EndsWith("MessageBoxForm"))
@@ -56,6 +61,7 @@ namespace FusionControlPanel.Tests
                                     if (error == null) error = ex;
                                     f.DialogResult = DialogResult.Cancel;
                                 }
+                                answered[f] = f.DialogResult;
                                 return;
                             }
                         };
