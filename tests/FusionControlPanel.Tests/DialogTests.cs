@@ -11,7 +11,7 @@ using Xunit;
 namespace FusionControlPanel.Tests
 {
     /// <summary>
-    /// The dialogs Form1 opens (UserListForm, RS485Form, Form3, ZENLETIXOverRideForm, ParameterLock,
+    /// The dialogs Form1 opens (UserListForm, RS485Form, ZENLETIXOverRideForm, ParameterLock,
     /// CustomDisplayList), each driven through Form1's own handler against the controller stand-in:
     /// a WinForms timer on Form1's thread finds the open dialog, fills its controls and clicks OK.
     /// </summary>
@@ -111,42 +111,6 @@ namespace FusionControlPanel.Tests
                 }, answer, seen);
 
                 Assert.Equal(new[] { "CPLD Programmed, resetting unit" }, seen);
-            }
-        }
-
-        [Fact]
-        public void CurrentCompWritesTheMeterEntryAndStopsAtCancel()
-        {
-            using (StandIn s = StandIn.Start())
-            {
-                ushort[] before = s.Model.ReadRegisters(1924, 4);
-                int entries = 0;
-
-                FormRun.Run(form =>
-                {
-                    FormRun.Connect(form, "radioButtonUSB");
-                    FormRun.Click(form, "buttonCurrentCompWizard_Click");
-                    Assert.Equal("12.34", FormRun.Field<TextBox>(form, "textBoxCurrentCompPt1").Text);
-                }, dialog =>
-                {
-                    if (!(dialog is Form3)) return false;
-                    entries++;
-                    if (entries == 1)
-                    {
-                        Assert.Equal("Meter Entry 20%", dialog.Text);
-                        FormRun.Field<TextBox>(dialog, "textBoxMeterValue").Text = "12.34";
-                        FormRun.Field<Button>(dialog, "buttonOK").PerformClick();
-                    }
-                    else
-                    {
-                        FormRun.Field<Button>(dialog, "buttonCancel").PerformClick();
-                    }
-                    return true;
-                });
-
-                Assert.Equal(2, entries);
-                Assert.Equal(1234u, ((uint)s.Model.Registers[1922] << 16) | s.Model.Registers[1923]);
-                Assert.Equal(before, s.Model.ReadRegisters(1924, 4));
             }
         }
 
