@@ -201,6 +201,7 @@ namespace FusionControlPanel
                     // Parameters must be fetched before the model string and the firmware or
                     // hardware checks, which read from them.
                     _Fusion.FetchParams2();
+                    initMFGProgramString();
                     string model = _Fusion.GetModelIDString() + "\n   Serial No: (" + _usbSerialNumber + ")";
                     labelDevice.Text = model;
                     hideBasedUponFirmwareVersion();

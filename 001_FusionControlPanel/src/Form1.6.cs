@@ -866,10 +866,10 @@ namespace FusionControlPanel
 
         private void buttonCalibrateLineLoadA_Click(object sender, EventArgs e)
         {
-            // When connected, this handler performs no action. Only the disconnected case shows a
-            // message.
+            // Channel 0 is the A pair: line 3 and load 7.
             if (_portConnected)
             {
+                calibrateVoltage(0);
             }
             else
             {

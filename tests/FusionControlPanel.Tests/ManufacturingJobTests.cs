@@ -20,7 +20,7 @@ namespace FusionControlPanel.Tests
             FormRun.Field<TextBox>(form, "textBoxMFGModuleRating").Text = rating;
             FormRun.Field<ComboBox>(form, "comboBoxMFGComm").SelectedIndex = comm;
             FormRun.Field<TextBox>(form, "textBoxMFGConfigData").Text = config;
-            // -1: the designer's entry stays (aux "0", SP "00").
+            // -1: the entry stays (after Connect, the unit's own: aux 0, SP None).
             if (aux >= 0) FormRun.Field<ComboBox>(form, "comboBoxMFGAuxCfg").SelectedIndex = aux;
             if (sp >= 0) FormRun.Field<ComboBox>(form, "comboBoxMFGSP").SelectedIndex = sp;
         }
@@ -57,6 +57,32 @@ namespace FusionControlPanel.Tests
         }
 
         [Fact]
+        public void ConnectShowsTheUnitsMfgStringThatProgramKeeps()
+        {
+            using (StandIn s = StandIn.Start())
+            {
+                // The sample unit ZC-1-28-S-0040, here programmed as special product 3.
+                s.Model.Registers[(int)eFusionParam.CP618_Special_Product] = 3;
+                FormRun.Run(form =>
+                {
+                    FormRun.Connect(form);
+                    Assert.Equal(new object[] { 0, 0, "28", 1, "0040", 0, 3 }, new object[] {
+                        FormRun.Field<ComboBox>(form, "comboBoxMFGType").SelectedIndex,
+                        FormRun.Field<ComboBox>(form, "comboBoxMFGLegsControl").SelectedIndex,
+                        FormRun.Field<TextBox>(form, "textBoxMFGModuleRating").Text,
+                        FormRun.Field<ComboBox>(form, "comboBoxMFGComm").SelectedIndex,
+                        FormRun.Field<TextBox>(form, "textBoxMFGConfigData").Text,
+                        FormRun.Field<ComboBox>(form, "comboBoxMFGAuxCfg").SelectedIndex,
+                        FormRun.Field<ComboBox>(form, "comboBoxMFGSP").SelectedIndex });
+                    FormRun.Click(form, "buttonMFGProgram_Click");
+                });
+
+                Assert.Equal(new ushort[] { 1, 1, 0x28, 1, 0x40, 0 }, s.Model.ReadRegisters(600, 6));
+                Assert.Equal(3, s.Model.Registers[(int)eFusionParam.CP618_Special_Product]);
+            }
+        }
+
+        [Fact]
         public void ModuleRatingsFollowTheZonesAndABadEntryWritesNothing()
         {
             using (StandIn s = StandIn.Start())
@@ -65,7 +91,7 @@ namespace FusionControlPanel.Tests
                 {
                     FormRun.Click(form, "buttonMFGProgram_Click");
                     FormRun.Connect(form);
-                    // Single phase: each module its own code. The designer's aux and SP entries stay.
+                    // Single phase: each module its own code. The unit's aux and SP entries stay.
                     ChooseMfgString(form, 0, 0, "1368", 1, "0040", -1, -1);
                     FormRun.Click(form, "buttonMFGProgram_Click");
                     Assert.Equal(new ushort[] { 100, 200, 300, 600 }, ModuleRatings(s));
