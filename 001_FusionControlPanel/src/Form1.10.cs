@@ -839,7 +839,7 @@ namespace FusionControlPanel
                 try
                 {
                     uint fs = _Fusion.GetParameter(eFusionParam.SP100_Digital_Setpoint_1);
-                    fs = fs - 100;
+                    fs = (fs >= 100) ? fs - 100 : 0;
                     _Fusion.SetParameter(eFusionParam.SP100_Digital_Setpoint_1, fs);
                     _Fusion.paramDict[eFusionParam.SP100_Digital_Setpoint_1].SetValue((int)fs);
                 }

@@ -186,6 +186,10 @@ namespace FusionControlPanel.Tests
                     FormRun.Click(form, "buttonMinus_Click");
                     Assert.Equal(100, s.Model.Registers[(int)eFusionParam.SP100_Digital_Setpoint_1]);
                     Assert.Equal(100, FormRun.Field<Fusion.Interface.FusionInterface>(form, "_Fusion").paramDict[eFusionParam.SP100_Digital_Setpoint_1].GetValue());
+                    // Below 100 the minus button stops at 0.
+                    FormRun.Click(form, "buttonMinus_Click");
+                    FormRun.Click(form, "buttonMinus_Click");
+                    Assert.Equal(0, s.Model.Registers[(int)eFusionParam.SP100_Digital_Setpoint_1]);
                 }, f =>
                 {
                     // The wizard shows its one Form3 again for each step: 20 % and 40 % take a meter
