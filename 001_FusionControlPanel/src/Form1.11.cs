@@ -535,8 +535,8 @@ namespace FusionControlPanel
             bool bResult = true;
 
             // Only Zone 1 on a three-phase input, or any zone on a single-phase input, takes a
-            // reading. Any other combination records no row and returns true, so it never fails
-            // the test.
+            // reading. Any other combination records no row and returns false, so the test
+            // reports Failed.
             if(zone == 1 && bThreePhase)
             {
                 bResult = recordFusionAndMeterValues1ZoneThreePhaseThreeLeg(meter, ref logStringList, maxPowerError, maxVoltageError, maxCurrentError, ref errorString); 
@@ -545,6 +545,13 @@ namespace FusionControlPanel
             else if (!bThreePhase)
             {
                 bResult = recordFusionAndMeterValues1ZoneSinglePhase(zone, meter, ref logStringList, maxPowerError, maxVoltageError, maxCurrentError, ref errorString);
+            }
+            else
+            {
+                bResult = false;
+                string zoneError = "Zone " + zone + " is not supported on a three-phase input\n";
+                if (!errorString.Contains(zoneError))
+                    errorString += zoneError;
             }
             return bResult;
 
