@@ -256,8 +256,7 @@ namespace FusionControlPanel
                     zoneNumber = 4;
                 }
                 saveFileDialogCSV.FileName = filename;
-                // The dialog result is not checked, so after Cancel the test still runs, using the
-                // default filename.
+                // After Cancel the test still runs, but no log file is written.
                 DialogResult result = saveFileDialogCSV.ShowDialog();
                 filename = saveFileDialogCSV.FileName;
                 List<string> logStringList = new List< string > ();
@@ -412,7 +411,7 @@ namespace FusionControlPanel
                 _Fusion.paramDict[_sp100].SetValue(0);
                 _Fusion.SetParameter(_sp100, (uint)0);
                 wt3000.Close();
-                writeLogFile(logStringList, filename);
+                if (result == DialogResult.OK) writeLogFile(logStringList, filename);
                 if (bTestPass)
                 {
                    MessageBox.Show("Power Test = Passed!");

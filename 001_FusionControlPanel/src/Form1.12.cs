@@ -593,6 +593,7 @@ namespace FusionControlPanel
                 string savefilename = "FUSION_DATATRACE_" + _usbSerialNumber + ".csv";
                 saveFileDialogCSV.FileName = savefilename;
                 DialogResult result = this.saveFileDialogCSV.ShowDialog();
+                if (result != DialogResult.OK) return;
                 savefilename = saveFileDialogCSV.FileName;
 
                 try

@@ -1181,8 +1181,7 @@ namespace FusionControlPanel
                     _dataLoggerFilename = "FUSION_" + _usbSerialNumber + ".csv";
                     saveFileDialogCSV.FileName = _dataLoggerFilename;
                     DialogResult result = saveFileDialogCSV.ShowDialog();
-                    // The chosen name is taken even when the dialog is cancelled. In that case the
-                    // default name set just above is used.
+                    if (result != DialogResult.OK) return;
                     _dataLoggerFilename = saveFileDialogCSV.FileName;
                     labelLogFileName.Text = "Log File Name: " + _dataLoggerFilename;
 

@@ -231,11 +231,9 @@ namespace FusionControlPanel.Tests
                 using (StandIn s = StandIn.Start())
                 {
                     FusionInterface fusion = null;
-                    SaveFileDialog save = null;
                     int buffered = 0;
                     FormRun.Run(form =>
                     {
-                        save = F<SaveFileDialog>(form, "saveFileDialogCSV");
                         FormRun.Connect(form, "radioButtonUSB");
                         fusion = F<FusionInterface>(form, "_Fusion");
                         FormRun.Click(form, "buttonDataLogger_Click");
@@ -248,8 +246,8 @@ namespace FusionControlPanel.Tests
                     }, window =>
                     {
                         if (!window.GetType().FullName.EndsWith("+DialogForm")) return false;
-                        save.FileName = csv;
-                        window.DialogResult = DialogResult.OK;
+                        window.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = csv;
+                        window.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
                         return true;
                     });
                     Assert.InRange(buffered, 1, 10);

@@ -92,9 +92,9 @@ namespace FusionControlPanel.Tests
         /// <summary>
         /// Form1 (FormRun) connected over USB to the stand-in's one device, then body; returns the texts of the
         /// message boxes, the start-up prompts left out. A file dialog (the Yokogawa comparison's CSV file) is
-        /// cancelled.
+        /// cancelled, or saved in the folder saveIn, when given, under the name it offers.
         /// </summary>
-        private static List<string> Connected(Action<Form1> body)
+        private static List<string> Connected(Action<Form1> body, string saveIn = null)
         {
             List<string> boxes = FormRun.Run(form =>
             {
@@ -103,7 +103,14 @@ namespace FusionControlPanel.Tests
             }, dialog =>
             {
                 if (!dialog.GetType().FullName.EndsWith("CommonDialog+DialogForm")) return false;
-                dialog.DialogResult = DialogResult.Cancel;
+                if (saveIn == null)
+                {
+                    dialog.DialogResult = DialogResult.Cancel;
+                    return true;
+                }
+                ComboBox name = dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                name.Text = Path.Combine(saveIn, name.Text);
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
                 return true;
             });
             return boxes.Where(b => !b.StartsWith("Your computer may be set to Large Fonts") && !b.StartsWith("Please adjust your display resolution")).ToList();
@@ -205,10 +212,10 @@ namespace FusionControlPanel.Tests
                 {
                     serial = FormRun.Field<string>(form, "_usbSerialNumber");
                     FormRun.Click(form, "buttonWT3000_Click");
-                });
+                }, bench.Directory);
                 string verdict = boxes.Single(b => b.StartsWith("Power Test = "));
 
-                // Zone 1 is selected; the save dialog was cancelled, so the log has the name it offered.
+                // Zone 1 is selected: the log has the name the save dialog offered.
                 string[] lines = File.ReadAllLines(Path.Combine(bench.Directory, "FUSION_" + serial + "_PowerTest_Zone1.csv"));
                 string[][] rows = lines.Skip(1).Select(l => l.Split(',')).ToArray();
                 Assert.Equal(11 * 5, rows.Length);

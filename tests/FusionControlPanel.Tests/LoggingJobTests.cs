@@ -31,13 +31,22 @@ namespace FusionControlPanel.Tests
             return dir;
         }
 
-        /// <summary>Answers the CSV save dialog as a user does: types the next name of files into "File name" and clicks Save.</summary>
+        /// <summary>
+        /// Answers the CSV save dialog as a user does: types the next name of files into "File name" and clicks Save; a
+        /// null name cancels the dialog.
+        /// </summary>
         private static Func<Form, bool> SaveAs(Queue<string> files)
         {
             return f =>
             {
                 Button save = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save");
                 if (save == null || files.Count == 0) return false;
+                if (files.Peek() == null)
+                {
+                    files.Dequeue();
+                    f.Controls.OfType<Button>().First(b => b.Text == "Cancel").PerformClick();
+                    return true;
+                }
                 f.Controls.OfType<ComboBox>().First(c => c.Text.EndsWith(".csv")).Text = files.Dequeue();
                 save.PerformClick();
                 return true;
@@ -148,6 +157,12 @@ namespace FusionControlPanel.Tests
                     Assert.Equal("X = " + x, FormRun.Field<Label>(form, "labelTraceX").Text);
                     Assert.Equal("(" + lineA[x] + ")", FormRun.Field<Label>(form, "labelLineA").Text);
 
+                    // Cancelled, the save writes no file, not even at the name it offered.
+                    string offered = "FUSION_DATATRACE_" + FormRun.Field<string>(form, "_usbSerialNumber") + ".csv";
+                    FormRun.Click(form, "buttonSaveTraceData_Click");
+                    Assert.False(File.Exists(offered));
+                    // The harness sees the dialog closed before it opens again.
+                    FormRun.Pump(300);
                     FormRun.Click(form, "buttonSaveTraceData_Click");
                     string[] lines = File.ReadAllLines(file);
                     Assert.Equal(",AC Line A,AC Line C,AC Line D,Load V A,Load I A,Load V C,Load I C,Load V D,Load I D", lines[2]);
@@ -157,7 +172,7 @@ namespace FusionControlPanel.Tests
 
                     FormRun.Click(form, "buttonDisableCapture_Click");
                     Assert.Equal("No data", Status(form));
-                }, SaveAs(new Queue<string>(new[] { file })));
+                }, SaveAs(new Queue<string>(new[] { null, file })));
             }
             Directory.Delete(Path.GetDirectoryName(file), true);
         }
