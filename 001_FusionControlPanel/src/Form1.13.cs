@@ -326,71 +326,71 @@ namespace FusionControlPanel
                 // Series indexes follow a fixed order: 0 to 3 are lines A to D, 4 to 7 are load
                 // voltages A to D, and 8 to 11 are load currents A to D. A series is read only
                 // when its checkbox is both enabled and checked; otherwise its label stays empty.
-                if (this.checkBoxChartLineA.Enabled == true && this.checkBoxChartLineA.Checked == true)
+                if (this.checkBoxChartLineA.Enabled == true && this.checkBoxChartLineA.Checked == true && position >= 0 && position < this.chartDataTrace.Series[0].Points.Count)
                 {
                     yValues = this.chartDataTrace.Series[0].Points[position].YValues;
                     this.labelLineA.Text = "(" + yValues[0].ToString() + ")";
                 }
 
-                if (this.checkBoxChartLineB.Enabled == true && this.checkBoxChartLineB.Checked == true)
+                if (this.checkBoxChartLineB.Enabled == true && this.checkBoxChartLineB.Checked == true && position >= 0 && position < this.chartDataTrace.Series[1].Points.Count)
                 {
                     yValues = this.chartDataTrace.Series[1].Points[position].YValues;
                     this.labelLineB.Text = "(" + yValues[0].ToString() + ")";
                 }
 
-                if (this.checkBoxChartLineC.Enabled == true && this.checkBoxChartLineC.Checked == true)
+                if (this.checkBoxChartLineC.Enabled == true && this.checkBoxChartLineC.Checked == true && position >= 0 && position < this.chartDataTrace.Series[2].Points.Count)
                 {
                     yValues = this.chartDataTrace.Series[2].Points[position].YValues;
                     this.labelLineC.Text = "(" + yValues[0].ToString() + ")";
                 }
 
-                if (this.checkBoxChartLineD.Enabled == true && this.checkBoxChartLineD.Checked == true)
+                if (this.checkBoxChartLineD.Enabled == true && this.checkBoxChartLineD.Checked == true && position >= 0 && position < this.chartDataTrace.Series[3].Points.Count)
                 {
                     yValues = this.chartDataTrace.Series[3].Points[position].YValues;
                     this.labelLineD.Text = "(" + yValues[0].ToString() + ")";
                 }
-                if (this.checkBoxChartLoadA_V.Enabled == true && this.checkBoxChartLoadA_V.Checked == true)
+                if (this.checkBoxChartLoadA_V.Enabled == true && this.checkBoxChartLoadA_V.Checked == true && position >= 0 && position < this.chartDataTrace.Series[4].Points.Count)
                 {
                     yValues = this.chartDataTrace.Series[4].Points[position].YValues;
                     this.labelLoadAV.Text = "(" + yValues[0].ToString() + ")";
                 }
 
-                if (this.checkBoxChartLoadB_V.Enabled == true && this.checkBoxChartLoadB_V.Checked == true)
+                if (this.checkBoxChartLoadB_V.Enabled == true && this.checkBoxChartLoadB_V.Checked == true && position >= 0 && position < this.chartDataTrace.Series[5].Points.Count)
                 {
                     yValues = this.chartDataTrace.Series[5].Points[position].YValues;
                     this.labelLoadBV.Text = "(" + yValues[0].ToString() + ")";
                 }
 
-                if (this.checkBoxChartLoadC_V.Enabled == true && this.checkBoxChartLoadC_V.Checked == true)
+                if (this.checkBoxChartLoadC_V.Enabled == true && this.checkBoxChartLoadC_V.Checked == true && position >= 0 && position < this.chartDataTrace.Series[6].Points.Count)
                 {
                     yValues = this.chartDataTrace.Series[6].Points[position].YValues;
                     this.labelLoadCV.Text = "(" + yValues[0].ToString() + ")";
                 }
 
-                if (this.checkBoxChartLoadD_V.Enabled == true && this.checkBoxChartLoadD_V.Checked == true)
+                if (this.checkBoxChartLoadD_V.Enabled == true && this.checkBoxChartLoadD_V.Checked == true && position >= 0 && position < this.chartDataTrace.Series[7].Points.Count)
                 {
                     yValues = this.chartDataTrace.Series[7].Points[position].YValues;
                     this.labelLoadDV.Text = "(" + yValues[0].ToString() + ")";
                 }
-                if (this.checkBoxChartLoadA_I.Enabled == true && this.checkBoxChartLoadA_I.Checked == true)
+                if (this.checkBoxChartLoadA_I.Enabled == true && this.checkBoxChartLoadA_I.Checked == true && position >= 0 && position < this.chartDataTrace.Series[8].Points.Count)
                 {
                     yValues = this.chartDataTrace.Series[8].Points[position].YValues;
                     this.labelLoadAI.Text = "(" + yValues[0].ToString() + ")";
                 }
 
-                if (this.checkBoxChartLoadB_I.Enabled == true && this.checkBoxChartLoadB_I.Checked == true)
+                if (this.checkBoxChartLoadB_I.Enabled == true && this.checkBoxChartLoadB_I.Checked == true && position >= 0 && position < this.chartDataTrace.Series[9].Points.Count)
                 {
                     yValues = this.chartDataTrace.Series[9].Points[position].YValues;
                     this.labelLoadBI.Text = "(" + yValues[0].ToString() + ")";
                 }
 
-                if (this.checkBoxChartLoadC_I.Enabled == true && this.checkBoxChartLoadC_I.Checked == true)
+                if (this.checkBoxChartLoadC_I.Enabled == true && this.checkBoxChartLoadC_I.Checked == true && position >= 0 && position < this.chartDataTrace.Series[10].Points.Count)
                 {
                     yValues = this.chartDataTrace.Series[10].Points[position].YValues;
                     this.labelLoadCI.Text = "(" + yValues[0].ToString() + ")";
                 }
 
-                if (this.checkBoxChartLoadD_I.Enabled == true && this.checkBoxChartLoadD_I.Checked == true)
+                if (this.checkBoxChartLoadD_I.Enabled == true && this.checkBoxChartLoadD_I.Checked == true && position >= 0 && position < this.chartDataTrace.Series[11].Points.Count)
                 {
                     yValues = this.chartDataTrace.Series[11].Points[position].YValues;
                     this.labelLoadDI.Text = "(" + yValues[0].ToString() + ")";

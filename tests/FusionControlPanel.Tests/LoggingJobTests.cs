@@ -156,6 +156,12 @@ namespace FusionControlPanel.Tests
                     Assert.InRange(x, 1, lineA.Count - 1);
                     Assert.Equal("X = " + x, FormRun.Field<Label>(form, "labelTraceX").Text);
                     Assert.Equal("(" + lineA[x] + ")", FormRun.Field<Label>(form, "labelLineA").Text);
+                    // A cursor past the last point (the axis may run on beyond it) reads nothing.
+                    ChartArea area = chart.ChartAreas[0];
+                    area.CursorX.Position = area.CursorX.SelectionStart = area.CursorX.SelectionEnd = lineA.Count + 2;
+                    typeof(Form1).GetMethod("chartDataTrace_CursorPositionChanged", FormRun.Any)
+                        .Invoke(form, new object[] { chart, new CursorEventArgs(area, area.AxisX, lineA.Count + 2) });
+                    Assert.Equal("", FormRun.Field<Label>(form, "labelLineA").Text);
 
                     // Cancelled, the save writes no file, not even at the name it offered.
                     string offered = "FUSION_DATATRACE_" + FormRun.Field<string>(form, "_usbSerialNumber") + ".csv";
