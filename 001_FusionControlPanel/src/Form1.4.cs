@@ -692,8 +692,8 @@ namespace FusionControlPanel
                     // example, a path containing 95M01234 gives 1234, which is compared with the
                     // device revision.
                     pos = usb.FileName.IndexOf("95M");
-                    numberStr = usb.FileName.Substring(pos + 3, 5);
-                    numberVal = Convert.ToInt32(numberStr);
+                    numberStr = (pos >= 0 && pos + 8 <= usb.FileName.Length) ? usb.FileName.Substring(pos + 3, 5) : "";
+                    if (!int.TryParse(numberStr, out numberVal)) numberVal = -1;
 
                     // When no revision was read, mfgProgramRev stays 0, so any nonzero file ID
                     // asks for the override.

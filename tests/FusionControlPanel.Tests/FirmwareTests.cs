@@ -57,6 +57,14 @@ namespace FusionControlPanel.Tests
                 Assert.Contains(seen, m => m.StartsWith("OVERRIDE:"));
                 Assert.False(s.Model.BootMode);
                 Assert.Empty(s.Controller.Bootloader.Memory);
+
+                // A file whose name holds no software ID needs the override code as well.
+                hex = WriteHex(SoftwareRev(s), false, out image);
+                string unnamed = Path.Combine(Path.GetDirectoryName(hex), "FUSION.hex");
+                File.Move(hex, unnamed);
+                seen = Flash(unnamed);
+                Assert.Contains(seen, m => m.StartsWith("OVERRIDE:"));
+                Assert.Empty(s.Controller.Bootloader.Memory);
             }
         }
 
