@@ -123,7 +123,19 @@ namespace FusionControlPanel
                                 // The replacement copies the combo's layout, font, tab order and
                                 // parent, so it sits exactly where the combo was. Its text is a
                                 // snapshot and will not follow later changes to the combo.
-                                textControl = new TextBox();
+                                textControl = null;
+                                foreach (Control sibling in gb.Controls)
+                                {
+                                    if (sibling is TextBox && sibling.Tag == control)
+                                    {
+                                        textControl = (TextBox)sibling;
+                                    }
+                                }
+                                if (textControl == null)
+                                {
+                                    textControl = new TextBox();
+                                    textControl.Tag = control;
+                                }
                                 textControl.ReadOnly = true;
                                 textControl.Location = control.Location;
                                 textControl.Size = control.Size;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Fusion.Interface;
 using Xunit;
@@ -49,6 +50,11 @@ namespace FusionControlPanel.Tests
                     Assert.Equal("127.0.0.1", string.Join(".", F<TextBox>(form, "textBoxIPA").Text, F<TextBox>(form, "textBoxIPB").Text,
                         F<TextBox>(form, "textBoxIPC").Text, F<TextBox>(form, "textBoxIPD").Text));
                     Assert.Equal(1000, F<Timer>(form, "timerRTV").Interval);
+
+                    // Connecting again reuses the read-back box shown over each hardware profile combo box.
+                    int readBacks = F<TabPage>(form, "tabHardwareProfile").Controls.Cast<Control>().Sum(g => g.Controls.OfType<TextBox>().Count());
+                    FormRun.Connect(form, "radioButtonIP");
+                    Assert.Equal(readBacks, F<TabPage>(form, "tabHardwareProfile").Controls.Cast<Control>().Sum(g => g.Controls.OfType<TextBox>().Count()));
                 });
                 Assert.Contains("There are no FUSION Power Controllers available for USB connection.", boxes);
             }
