@@ -96,7 +96,7 @@ namespace FusionControlPanel
             //------------------------------------------------------
             // Line Positive voltages
             //------------------------------------------------------
-            _Fusion.SetParameter(eFusionParam.eFP_VMonCalData, load);
+            _Fusion.SetParameter(eFusionParam.eFP_VMonCalData, line);
             _Fusion.SetParameter(eFusionParam.eFP_VMonCalNV, 0);
 
             // PN 3 followed by an offset of 3000 marks the low point, 30 V at 60 Hz. PN 4 followed
@@ -127,10 +127,10 @@ namespace FusionControlPanel
             flk.Run();
 
             // This section selects the load input but runs the same zero passes as the line input.
-            // It also sets CalNV to 2 before the rising sample-count pass, where the line section
-            // used 1.
+            // It also sets CalNV to 1 before the rising sample-count pass, as the line section
+            // does.
             _Fusion.SetParameter(eFusionParam.eFP_VMonCalData, load);
-            _Fusion.SetParameter(eFusionParam.eFP_VMonCalNV, 2);
+            _Fusion.SetParameter(eFusionParam.eFP_VMonCalNV, 1);
             _Fusion.SetParameter(eFusionParam.eFP_VMonCalPN, 1);
             for (x = 1; x < 7; x++)
             {
@@ -730,6 +730,13 @@ namespace FusionControlPanel
 
         private void buttonCalShuntPos_Click(object sender, EventArgs e)
         {
+            uint parsed;
+            if (textBoxSignalValue.Text.Length > 0 && !UInt32.TryParse(textBoxSignalValue.Text, out parsed))
+            {
+                MessageBox.Show("Invalid signal value - Please correct the entry.", "Error");
+                return;
+            }
+
             Cursor = Cursors.WaitCursor;
 
             // The shunt offset is written twice, once for cal-data 6 and once for 10, with a 3 s
@@ -762,6 +769,13 @@ namespace FusionControlPanel
 
         private void buttonCalShuntNegative_Click(object sender, EventArgs e)
         {
+            uint parsed;
+            if (textBoxSignalValue.Text.Length > 0 && !UInt32.TryParse(textBoxSignalValue.Text, out parsed))
+            {
+                MessageBox.Show("Invalid signal value - Please correct the entry.", "Error");
+                return;
+            }
+
             Cursor = Cursors.WaitCursor;
 
             _Fusion.SetParameter(eFusionParam.eFP_VMonCalData, 6);
