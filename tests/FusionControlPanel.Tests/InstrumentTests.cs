@@ -149,13 +149,17 @@ namespace FusionControlPanel.Tests
             }
         }
 
-        [Fact]
-        public void LineAHiWritesTheOffsetMeterAReadsFromTheCalibrator()
+        /// <summary>The instruments' numbers are the same whatever culture the program runs under.</summary>
+        [Theory]
+        [InlineData("")]
+        [InlineData("de-DE")]
+        public void LineAHiWritesTheOffsetMeterAReadsFromTheCalibrator(string culture)
         {
             using (Bench bench = Bench.Start())
             {
                 List<string> boxes = Connected(form =>
                 {
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
                     FormRun.Click(form, "buttonFluke45_Click");
 
                     // The calibrator set to the high point through the program's Fluke5520 class.
@@ -167,7 +171,7 @@ namespace FusionControlPanel.Tests
                     Assert.True(bench.Instruments.Calibrator.Operating);
 
                     FormRun.Click(form, "buttonLineAHi_Click");
-                    Assert.Equal("480.000", FormRun.Field<Label>(form, "labelFluke45A").Text);
+                    Assert.Equal(string.Format("{0:f3}", 480.0), FormRun.Field<Label>(form, "labelFluke45A").Text);
                     FormRun.Click(form, "buttonFluke45Close_Click");
                 });
                 Assert.Empty(boxes);

@@ -98,9 +98,9 @@ namespace ZENLETIX.Fluke
             string command = "";
             // Main output at 0 V and 0 Hz with the aux value, e.g. 1.5 sends "OUT
             // 0.000000V,1.500000V,0.000000HZ".
-            command += "OUT " + String.Format("{0:F6}",0) + "V,";
-            command += String.Format("{0:F6}",Volts) + "V,";
-            command += String.Format("{0:F6}",0) + "HZ";
+            command += "OUT " + String.Format(CultureInfo.InvariantCulture,"{0:F6}",0) + "V,";
+            command += String.Format(CultureInfo.InvariantCulture,"{0:F6}",Volts) + "V,";
+            command += String.Format(CultureInfo.InvariantCulture,"{0:F6}",0) + "HZ";
             _serialPort.WriteLine(command);
         }
 
@@ -111,9 +111,9 @@ namespace ZENLETIX.Fluke
         {
             string command = "";
             // For example, 120 V, 5 A, 60 Hz sends "OUT 120.000000V,5.000000A,60.000000HZ".
-            command += "OUT " + String.Format("{0:F6}",Volts) + "V,";
-            command += String.Format("{0:F6}",Amps) + "A,";
-            command += String.Format("{0:F6}",Freq) + "HZ";
+            command += "OUT " + String.Format(CultureInfo.InvariantCulture,"{0:F6}",Volts) + "V,";
+            command += String.Format(CultureInfo.InvariantCulture,"{0:F6}",Amps) + "A,";
+            command += String.Format(CultureInfo.InvariantCulture,"{0:F6}",Freq) + "HZ";
             _serialPort.WriteLine(command);
         }
 
@@ -123,8 +123,8 @@ namespace ZENLETIX.Fluke
         public void SetSignal(double Volts, double Freq)
         {
             string command = "";
-            command += "OUT " + String.Format("{0:F6}",Volts) + "V,";
-            command += String.Format("{0:F6}",Freq) + "HZ";
+            command += "OUT " + String.Format(CultureInfo.InvariantCulture,"{0:F6}",Volts) + "V,";
+            command += String.Format(CultureInfo.InvariantCulture,"{0:F6}",Freq) + "HZ";
             _serialPort.WriteLine(command);
         }
 
@@ -135,7 +135,7 @@ namespace ZENLETIX.Fluke
         {
             string command = "";
             // For example, 0.25 sends "DC_OFFSET 0.250000V".
-            command += "DC_OFFSET " + String.Format("{0:F6}",offset) + "V";
+            command += "DC_OFFSET " + String.Format(CultureInfo.InvariantCulture,"{0:F6}",offset) + "V";
             _serialPort.WriteLine(command);
         }
         #endregion 
@@ -343,7 +343,7 @@ namespace ZENLETIX.Fluke
 
                 if (m.Success)
                 {
-                    value = Double.Parse(m.Groups[0].Value, NumberStyles.Float);
+                    value = Double.Parse(m.Groups[0].Value, NumberStyles.Float, CultureInfo.InvariantCulture);
                     bRC = true;
                 }
             }
