@@ -97,29 +97,29 @@ namespace ZENLETIX.WT3000
                     dist[1] = src[(i * 4) + 2];
                     dist[0] = src[(i * 4) + 3];
                     i_byte = BitConverter.ToSingle(dist, 0);
-                    sTemp = sTemp + i_byte.ToString() + ",";
+                    sTemp = sTemp + i_byte.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",";
                 }
             }
 
             // Re-extracts the numbers from the comma-joined text; match order follows ITEM1 to
             // ITEM12 as set in SendItemSettings.
-            Regex r = new Regex(@"[-+E0-9.]+");
+            Regex r = new Regex(@"[-+]?(?:NaN|Infinity)|[-+E0-9.]+");
             MatchCollection matches = r.Matches(sTemp);
-            if (matches.Count > 0)
+            if (matches.Count >= 12)
             {
                 // Indexes 0 to 11 assume all twelve items were received.
-                result.v1	= Double.Parse(matches[0].Groups[0].Value, System.Globalization.NumberStyles.Float);
-                result.i1	= Double.Parse(matches[1].Groups[0].Value, System.Globalization.NumberStyles.Float);
-                result.v2	= Double.Parse(matches[2].Groups[0].Value, System.Globalization.NumberStyles.Float);
-                result.i2	= Double.Parse(matches[3].Groups[0].Value, System.Globalization.NumberStyles.Float);
-                result.v3 = Double.Parse(matches[4].Groups[0].Value, System.Globalization.NumberStyles.Float);
-                result.i3	= Double.Parse(matches[5].Groups[0].Value, System.Globalization.NumberStyles.Float);
-                result.p	= Double.Parse(matches[6].Groups[0].Value, System.Globalization.NumberStyles.Float);
-                result.va	= Double.Parse(matches[7].Groups[0].Value, System.Globalization.NumberStyles.Float);
-                result.f1	= Double.Parse(matches[8].Groups[0].Value, System.Globalization.NumberStyles.Float);
-                result.f2	= Double.Parse(matches[9].Groups[0].Value, System.Globalization.NumberStyles.Float);
-                result.p1 = Double.Parse(matches[10].Groups[0].Value, System.Globalization.NumberStyles.Float);
-                result.va1	= Double.Parse(matches[11].Groups[0].Value, System.Globalization.NumberStyles.Float);
+                result.v1	= Double.Parse(matches[0].Groups[0].Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
+                result.i1	= Double.Parse(matches[1].Groups[0].Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
+                result.v2	= Double.Parse(matches[2].Groups[0].Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
+                result.i2	= Double.Parse(matches[3].Groups[0].Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
+                result.v3 = Double.Parse(matches[4].Groups[0].Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
+                result.i3	= Double.Parse(matches[5].Groups[0].Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
+                result.p	= Double.Parse(matches[6].Groups[0].Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
+                result.va	= Double.Parse(matches[7].Groups[0].Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
+                result.f1	= Double.Parse(matches[8].Groups[0].Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
+                result.f2	= Double.Parse(matches[9].Groups[0].Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
+                result.p1 = Double.Parse(matches[10].Groups[0].Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
+                result.va1	= Double.Parse(matches[11].Groups[0].Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
            }
 
             return result;
