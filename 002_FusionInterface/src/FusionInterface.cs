@@ -482,10 +482,10 @@ namespace Fusion.Interface
                         catch (Exception ex)
                         {
                             // A failed block leaves sAddr unchanged, so the next pass reads it
-                            // again, but that pass counts toward the 42. Only the 609 block gets
-                            // an extra pass through lp--.
+                            // again, but that pass counts toward the 42. Only the 609 block gets one
+                            // extra pass through lp--, on its first failure.
                             MessageBox.Show(ex.ToString(), "FetchParam2: Slave Exception");
-                            if (sAddr == 609)
+                            if (sAddr == 609 && !bErrWorkaround)
                             {
                                 // error handler
                                 bErrWorkaround = true;
@@ -872,7 +872,7 @@ namespace Fusion.Interface
 							paramDict[eFusionParam.MP235_Line_Voltage_D].SetValue(buf[16]);
 							paramDict[eFusionParam.MP236_Load_Voltage_D].SetValue(buf[17]);
 							paramDict[eFusionParam.MP237_Load_Current_D].SetValue(buf[18]);
-							paramDict[eFusionParam.MP233_Load_Resistance_C].SetValue(buf[19]);
+							// buf[19] is leg D's load resistance, which paramDict has no connector for.
 							paramDict[eFusionParam.MP239_Heatsink_Temp_D].SetValue(buf[20]);
 							break;
 						case ZONE_RTV.DNET:
