@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Starts FusionControlPanel against the stand-ins in stubs/, all on this machine (loopback and ptys):
 #   - the SCR power controller stand-in (stubs/ControllerStandIn) from stubs/sample/controller.xml, on
-#     Modbus TCP 127.0.0.1:<ModbusTcpPort of 001_FusionControlPanel/App.config>, on a USB link (listed to the
+#     Modbus TCP 127.0.0.1:<ModbusTcpPort of FusionControlPanel/App.config>, on a USB link (listed to the
 #     program through FTD2XX_DEVICES) and on RS-485 (a socat pty pair; the program's end is ./COM3 in its
 #     working directory);
 #   - the instrument stand-ins (see the marked section below);
@@ -13,7 +13,7 @@ cd "$repo"
 params=$(cd "$(dirname "${1:-stubs/sample/controller.xml}")" && pwd)/$(basename "${1:-stubs/sample/controller.xml}")
 
 if [ "${SKIP_BUILD:-0}" != 1 ]; then
-	for proj in 001_FusionControlPanel/FusionControlPanel.csproj stubs/ControllerStandIn/ControllerStandIn.csproj; do
+	for proj in FusionControlPanel/FusionControlPanel.csproj stubs/ControllerStandIn/ControllerStandIn.csproj; do
 		dotnet build "$proj" -nologo -v q | grep -E " error |Warn|rror\(s\)" | sort -u || true
 	done
 	if [ -d stubs/Instruments ]; then
@@ -23,7 +23,7 @@ if [ "${SKIP_BUILD:-0}" != 1 ]; then
 	fi
 fi
 shim=$(sh stubs/ptyshim/build.sh)
-program=$(ls 001_FusionControlPanel/bin/*/net48/FusionControlPanel.exe | head -1)
+program=$(ls FusionControlPanel/bin/*/net48/FusionControlPanel.exe | head -1)
 standin=$(ls stubs/ControllerStandIn/bin/*/net48/ControllerStandIn.exe | head -1)
 workdir=$(dirname "$repo/$program")
 run=$(mktemp -d /tmp/fusion-standins.XXXXXX)
@@ -45,7 +45,7 @@ pty_pair() {
 }
 
 # Controller stand-in: Modbus TCP on the program's ModbusTcpPort, USB link on a free port, RS-485 on ./COM3.
-tcpport=$(sed -n 's/.*key="ModbusTcpPort" *value="\([0-9]*\)".*/\1/p' 001_FusionControlPanel/App.config)
+tcpport=$(sed -n 's/.*key="ModbusTcpPort" *value="\([0-9]*\)".*/\1/p' FusionControlPanel/App.config)
 tcpport=${tcpport:-502}
 pty_pair COM3
 mono "$standin" "$params" --tcp "$tcpport" --usb 0 --serial "$run/COM3" >"$run/controller.log" 2>&1 &
