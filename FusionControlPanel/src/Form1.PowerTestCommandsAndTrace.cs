@@ -604,10 +604,10 @@ namespace FusionControlPanel
                     //create the log file
                     sw = fi.CreateText();
 
-                    bool veticalCSV = true; //if true, save the CSV vertically instead of horizontally (easier to read for humans)
+                    bool verticalCSV = true; //if true, save the CSV vertically instead of horizontally (easier to read for humans)
 
                     short value;
-                    if (veticalCSV == true)
+                    if (verticalCSV == true)
                     {
                         //write vertical
                         DateTime dt = DateTime.Now;

@@ -444,53 +444,53 @@ namespace FusionControlPanel
         /// the voltage limit, and each leg current against the current limit. Every failing field
         /// is appended to errorString, so one record can add several lines.
         /// </summary>
-        bool checkRecord(PowerTestRecord testRecod, double maxPowerError, double maxVoltageError, double maxCurrentError, ref string errorString)
+        bool checkRecord(PowerTestRecord testRecord, double maxPowerError, double maxVoltageError, double maxCurrentError, ref string errorString)
         {
             bool bResult = true;
-            if (Math.Abs(testRecod.p_error) > maxPowerError)
+            if (Math.Abs(testRecord.p_error) > maxPowerError)
             {
                 bResult = false;
-                errorString += "P Error = " + testRecod.p_error + "\n";
+                errorString += "P Error = " + testRecord.p_error + "\n";
             }
 
             // VA uses the same limit as real power.
-            if (Math.Abs(testRecod.va_error) > maxPowerError)
+            if (Math.Abs(testRecord.va_error) > maxPowerError)
             {
                 bResult = false;
-                errorString += "VA Error = " + testRecod.va_error + "\n";
+                errorString += "VA Error = " + testRecord.va_error + "\n";
             }
 
-            if (Math.Abs(testRecod.v1_error) > maxVoltageError)
+            if (Math.Abs(testRecord.v1_error) > maxVoltageError)
             {
                 bResult = false;
-                errorString += "v1 Error = " + testRecod.v1_error + "\n";
+                errorString += "v1 Error = " + testRecord.v1_error + "\n";
             }
 
-            if (Math.Abs(testRecod.v2_error) > maxVoltageError)
+            if (Math.Abs(testRecord.v2_error) > maxVoltageError)
             {
                 bResult = false;
-                errorString += "v2 Error = " + testRecod.v2_error + "\n";
+                errorString += "v2 Error = " + testRecord.v2_error + "\n";
             }
-            if (Math.Abs(testRecod.v3_error) > maxVoltageError)
+            if (Math.Abs(testRecord.v3_error) > maxVoltageError)
             {
                 bResult = false;
-                errorString += "v3 Error = " + testRecod.v3_error + "\n";
+                errorString += "v3 Error = " + testRecord.v3_error + "\n";
             }
 
-            if (Math.Abs(testRecod.i1_error) > maxCurrentError)
+            if (Math.Abs(testRecord.i1_error) > maxCurrentError)
             {
                 bResult = false;
-                errorString += "i1 Error = " + testRecod.i1_error + "\n";
+                errorString += "i1 Error = " + testRecord.i1_error + "\n";
             }
-            if (Math.Abs(testRecod.i2_error) > maxCurrentError)
+            if (Math.Abs(testRecord.i2_error) > maxCurrentError)
             {
                 bResult = false;
-                errorString += "i2 Error = " + testRecod.i2_error + "\n";
+                errorString += "i2 Error = " + testRecord.i2_error + "\n";
             }
-            if (Math.Abs(testRecod.i3_error) > maxCurrentError)
+            if (Math.Abs(testRecord.i3_error) > maxCurrentError)
             {
                 bResult = false;
-                errorString += "i3 Error = " + testRecod.i3_error + "\n";
+                errorString += "i3 Error = " + testRecord.i3_error + "\n";
             }
 
             return bResult;
@@ -500,30 +500,30 @@ namespace FusionControlPanel
         /// Single-phase check: the same as checkRecord, but it tests only leg 1 voltage and
         /// current, so the v2, v3, i2 and i3 errors are ignored.
         /// </summary>
-        bool checkRecordSinglePhase(PowerTestRecord testRecod, double maxPowerError, double maxVoltageError, double maxCurrentError, ref string errorString)
+        bool checkRecordSinglePhase(PowerTestRecord testRecord, double maxPowerError, double maxVoltageError, double maxCurrentError, ref string errorString)
         {
             bool bResult = true;
-            if (Math.Abs(testRecod.p_error) > maxPowerError)
+            if (Math.Abs(testRecord.p_error) > maxPowerError)
             {
                 bResult = false;
-                errorString += "P Error = " + testRecod.p_error + "\n";
+                errorString += "P Error = " + testRecord.p_error + "\n";
             }
 
-            if (Math.Abs(testRecod.va_error) > maxPowerError)
+            if (Math.Abs(testRecord.va_error) > maxPowerError)
             {
                 bResult = false;
-                errorString += "VA Error = " + testRecod.va_error + "\n";
+                errorString += "VA Error = " + testRecord.va_error + "\n";
             }
 
-            if (Math.Abs(testRecod.v1_error) > maxVoltageError)
+            if (Math.Abs(testRecord.v1_error) > maxVoltageError)
             {
                 bResult = false;
-                errorString += "v1 Error = " + testRecod.v1_error + "\n";
+                errorString += "v1 Error = " + testRecord.v1_error + "\n";
             }
-            if (Math.Abs(testRecod.i1_error) > maxCurrentError)
+            if (Math.Abs(testRecord.i1_error) > maxCurrentError)
             {
                 bResult = false;
-                errorString += "i1 Error = " + testRecod.i1_error + "\n";
+                errorString += "i1 Error = " + testRecord.i1_error + "\n";
             }
             return bResult;
         }
