@@ -509,7 +509,7 @@ namespace FusionControlPanel
 
         #region "select all signal buttons"
 
-        private void buttonToggleSelectionsoOn_Click(object sender, EventArgs e)
+        private void buttonToggleSelectionsOn_Click(object sender, EventArgs e)
         {
             this.checkBoxLineA.Checked = true;
             this.checkBoxLineB.Checked = true;
@@ -525,7 +525,7 @@ namespace FusionControlPanel
             this.checkBoxLoadI_D.Checked = true;
         }
 
-        private void buttonToggleSelectionsoOff_Click(object sender, EventArgs e)
+        private void buttonToggleSelectionsOff_Click(object sender, EventArgs e)
         {
             this.checkBoxLineA.Checked = false;
             this.checkBoxLineB.Checked = false;
@@ -557,7 +557,7 @@ namespace FusionControlPanel
             }
         }
 
-        private void timer_RTUpdate_tick(object sender, EventArgs e)
+        private void timerRTUpdate_Tick(object sender, EventArgs e)
         {
             // The interval is reset on every tick. The first tick uses whatever interval was
             // configured beforehand, and every later one comes after 10 seconds.

@@ -869,11 +869,11 @@ namespace FusionControlPanel
                 this.groupBoxDataTrace.Controls.Add(this.labelXP1853);
                 this.groupBoxDataTrace.Controls.Add(this.labelXP1852);
                 this.groupBoxDataTrace.Controls.Add(this.buttonSaveTraceData);
-                this.groupBoxDataTrace.Controls.Add(this.button6);
+                this.groupBoxDataTrace.Controls.Add(this.buttonRetrieveData);
                 this.groupBoxDataTrace.Controls.Add(this.groupBoxSelectChannels);
                 this.groupBoxDataTrace.Controls.Add(this.buttonClearTraceData);
-                this.groupBoxDataTrace.Controls.Add(this.button5);
-                this.groupBoxDataTrace.Controls.Add(this.button4);
+                this.groupBoxDataTrace.Controls.Add(this.buttonDisableCapture);
+                this.groupBoxDataTrace.Controls.Add(this.buttonEnableCapture);
                 this.groupBoxDataTrace.Location = new System.Drawing.Point(7, 35);
                 this.groupBoxDataTrace.Name = "groupBoxDataTrace";
                 this.groupBoxDataTrace.Size = new System.Drawing.Size(692, 332);
@@ -983,33 +983,33 @@ namespace FusionControlPanel
                 this.buttonSaveTraceData.UseVisualStyleBackColor = true;
                 this.buttonSaveTraceData.Click += new System.EventHandler(this.buttonSaveTraceData_Click);
                 // 
-                // button6
+                // buttonRetrieveData
                 // 
-                this.button6.Cursor = System.Windows.Forms.Cursors.Default;
-                this.button6.Location = new System.Drawing.Point(38, 238);
-                this.button6.Name = "button6";
-                this.button6.Size = new System.Drawing.Size(110, 26);
-                this.button6.TabIndex = 316;
-                this.button6.Text = "Retrieve Data";
-                this.button6.UseVisualStyleBackColor = true;
-                this.button6.Click += new System.EventHandler(this.buttonRetrieveData_Click);
+                this.buttonRetrieveData.Cursor = System.Windows.Forms.Cursors.Default;
+                this.buttonRetrieveData.Location = new System.Drawing.Point(38, 238);
+                this.buttonRetrieveData.Name = "buttonRetrieveData";
+                this.buttonRetrieveData.Size = new System.Drawing.Size(110, 26);
+                this.buttonRetrieveData.TabIndex = 316;
+                this.buttonRetrieveData.Text = "Retrieve Data";
+                this.buttonRetrieveData.UseVisualStyleBackColor = true;
+                this.buttonRetrieveData.Click += new System.EventHandler(this.buttonRetrieveData_Click);
                 // 
                 // groupBoxSelectChannels
                 // 
-                this.groupBoxSelectChannels.Controls.Add(this.button7);
+                this.groupBoxSelectChannels.Controls.Add(this.buttonTraceDisableAll);
                 this.groupBoxSelectChannels.Controls.Add(this.buttonTraceEnableAll);
                 this.groupBoxSelectChannels.Controls.Add(this.buttonTraceLineA);
                 this.groupBoxSelectChannels.Controls.Add(this.checkBoxLineC);
                 this.groupBoxSelectChannels.Controls.Add(this.checkBoxLoadI_B);
                 this.groupBoxSelectChannels.Controls.Add(this.checkBoxLoadV_D);
                 this.groupBoxSelectChannels.Controls.Add(this.checkBoxLineD);
-                this.groupBoxSelectChannels.Controls.Add(this.button3);
+                this.groupBoxSelectChannels.Controls.Add(this.buttonTraceLineD);
                 this.groupBoxSelectChannels.Controls.Add(this.checkBoxLineB);
                 this.groupBoxSelectChannels.Controls.Add(this.checkBoxLoadI_C);
-                this.groupBoxSelectChannels.Controls.Add(this.button2);
+                this.groupBoxSelectChannels.Controls.Add(this.buttonTraceLineC);
                 this.groupBoxSelectChannels.Controls.Add(this.checkBoxLoadV_C);
                 this.groupBoxSelectChannels.Controls.Add(this.checkBoxLoadI_D);
-                this.groupBoxSelectChannels.Controls.Add(this.button1);
+                this.groupBoxSelectChannels.Controls.Add(this.buttonTraceLineB);
                 this.groupBoxSelectChannels.Controls.Add(this.checkBoxLineA);
                 this.groupBoxSelectChannels.Controls.Add(this.checkBoxLoadV_B);
                 this.groupBoxSelectChannels.Controls.Add(this.checkBoxLoadV_A);
@@ -1021,16 +1021,16 @@ namespace FusionControlPanel
                 this.groupBoxSelectChannels.TabStop = false;
                 this.groupBoxSelectChannels.Text = "Select Channels";
                 // 
-                // button7
+                // buttonTraceDisableAll
                 // 
-                this.button7.Cursor = System.Windows.Forms.Cursors.Default;
-                this.button7.Location = new System.Drawing.Point(128, 134);
-                this.button7.Name = "button7";
-                this.button7.Size = new System.Drawing.Size(110, 26);
-                this.button7.TabIndex = 316;
-                this.button7.Text = "Capture None";
-                this.button7.UseVisualStyleBackColor = true;
-                this.button7.Click += new System.EventHandler(this.buttonToggleSelectionsoOff_Click);
+                this.buttonTraceDisableAll.Cursor = System.Windows.Forms.Cursors.Default;
+                this.buttonTraceDisableAll.Location = new System.Drawing.Point(128, 134);
+                this.buttonTraceDisableAll.Name = "buttonTraceDisableAll";
+                this.buttonTraceDisableAll.Size = new System.Drawing.Size(110, 26);
+                this.buttonTraceDisableAll.TabIndex = 316;
+                this.buttonTraceDisableAll.Text = "Capture None";
+                this.buttonTraceDisableAll.UseVisualStyleBackColor = true;
+                this.buttonTraceDisableAll.Click += new System.EventHandler(this.buttonToggleSelectionsOff_Click);
                 // 
                 // buttonTraceEnableAll
                 // 
@@ -1041,7 +1041,7 @@ namespace FusionControlPanel
                 this.buttonTraceEnableAll.TabIndex = 316;
                 this.buttonTraceEnableAll.Text = "Capture All";
                 this.buttonTraceEnableAll.UseVisualStyleBackColor = true;
-                this.buttonTraceEnableAll.Click += new System.EventHandler(this.buttonToggleSelectionsoOn_Click);
+                this.buttonTraceEnableAll.Click += new System.EventHandler(this.buttonToggleSelectionsOn_Click);
                 // 
                 // buttonTraceLineA
                 // 
@@ -1102,16 +1102,16 @@ namespace FusionControlPanel
                 this.checkBoxLineD.Text = "Line";
                 this.checkBoxLineD.UseVisualStyleBackColor = true;
                 // 
-                // button3
+                // buttonTraceLineD
                 // 
-                this.button3.Cursor = System.Windows.Forms.Cursors.Default;
-                this.button3.Location = new System.Drawing.Point(12, 102);
-                this.button3.Name = "button3";
-                this.button3.Size = new System.Drawing.Size(35, 26);
-                this.button3.TabIndex = 316;
-                this.button3.Text = "D";
-                this.button3.UseVisualStyleBackColor = true;
-                this.button3.Click += new System.EventHandler(this.buttonSelectLineD_Click);
+                this.buttonTraceLineD.Cursor = System.Windows.Forms.Cursors.Default;
+                this.buttonTraceLineD.Location = new System.Drawing.Point(12, 102);
+                this.buttonTraceLineD.Name = "buttonTraceLineD";
+                this.buttonTraceLineD.Size = new System.Drawing.Size(35, 26);
+                this.buttonTraceLineD.TabIndex = 316;
+                this.buttonTraceLineD.Text = "D";
+                this.buttonTraceLineD.UseVisualStyleBackColor = true;
+                this.buttonTraceLineD.Click += new System.EventHandler(this.buttonSelectLineD_Click);
                 // 
                 // checkBoxLineB
                 // 
@@ -1137,16 +1137,16 @@ namespace FusionControlPanel
                 this.checkBoxLoadI_C.Text = "Load I";
                 this.checkBoxLoadI_C.UseVisualStyleBackColor = true;
                 // 
-                // button2
+                // buttonTraceLineC
                 // 
-                this.button2.Cursor = System.Windows.Forms.Cursors.Default;
-                this.button2.Location = new System.Drawing.Point(12, 75);
-                this.button2.Name = "button2";
-                this.button2.Size = new System.Drawing.Size(35, 26);
-                this.button2.TabIndex = 316;
-                this.button2.Text = "C";
-                this.button2.UseVisualStyleBackColor = true;
-                this.button2.Click += new System.EventHandler(this.buttonSelectLineC_Click);
+                this.buttonTraceLineC.Cursor = System.Windows.Forms.Cursors.Default;
+                this.buttonTraceLineC.Location = new System.Drawing.Point(12, 75);
+                this.buttonTraceLineC.Name = "buttonTraceLineC";
+                this.buttonTraceLineC.Size = new System.Drawing.Size(35, 26);
+                this.buttonTraceLineC.TabIndex = 316;
+                this.buttonTraceLineC.Text = "C";
+                this.buttonTraceLineC.UseVisualStyleBackColor = true;
+                this.buttonTraceLineC.Click += new System.EventHandler(this.buttonSelectLineC_Click);
                 // 
                 // checkBoxLoadV_C
                 // 
@@ -1172,16 +1172,16 @@ namespace FusionControlPanel
                 this.checkBoxLoadI_D.Text = "Load I";
                 this.checkBoxLoadI_D.UseVisualStyleBackColor = true;
                 // 
-                // button1
+                // buttonTraceLineB
                 // 
-                this.button1.Cursor = System.Windows.Forms.Cursors.Default;
-                this.button1.Location = new System.Drawing.Point(12, 48);
-                this.button1.Name = "button1";
-                this.button1.Size = new System.Drawing.Size(35, 26);
-                this.button1.TabIndex = 316;
-                this.button1.Text = "B";
-                this.button1.UseVisualStyleBackColor = true;
-                this.button1.Click += new System.EventHandler(this.buttonSelectLineB_Click);
+                this.buttonTraceLineB.Cursor = System.Windows.Forms.Cursors.Default;
+                this.buttonTraceLineB.Location = new System.Drawing.Point(12, 48);
+                this.buttonTraceLineB.Name = "buttonTraceLineB";
+                this.buttonTraceLineB.Size = new System.Drawing.Size(35, 26);
+                this.buttonTraceLineB.TabIndex = 316;
+                this.buttonTraceLineB.Text = "B";
+                this.buttonTraceLineB.UseVisualStyleBackColor = true;
+                this.buttonTraceLineB.Click += new System.EventHandler(this.buttonSelectLineB_Click);
                 // 
                 // checkBoxLineA
                 // 
@@ -1242,27 +1242,27 @@ namespace FusionControlPanel
                 this.buttonClearTraceData.UseVisualStyleBackColor = true;
                 this.buttonClearTraceData.Click += new System.EventHandler(this.buttonClearTraceData_Click);
                 // 
-                // button5
+                // buttonDisableCapture
                 // 
-                this.button5.Cursor = System.Windows.Forms.Cursors.Default;
-                this.button5.Location = new System.Drawing.Point(154, 206);
-                this.button5.Name = "button5";
-                this.button5.Size = new System.Drawing.Size(110, 26);
-                this.button5.TabIndex = 316;
-                this.button5.Text = "Disable Capture";
-                this.button5.UseVisualStyleBackColor = true;
-                this.button5.Click += new System.EventHandler(this.buttonDisableCapture_Click);
+                this.buttonDisableCapture.Cursor = System.Windows.Forms.Cursors.Default;
+                this.buttonDisableCapture.Location = new System.Drawing.Point(154, 206);
+                this.buttonDisableCapture.Name = "buttonDisableCapture";
+                this.buttonDisableCapture.Size = new System.Drawing.Size(110, 26);
+                this.buttonDisableCapture.TabIndex = 316;
+                this.buttonDisableCapture.Text = "Disable Capture";
+                this.buttonDisableCapture.UseVisualStyleBackColor = true;
+                this.buttonDisableCapture.Click += new System.EventHandler(this.buttonDisableCapture_Click);
                 // 
-                // button4
+                // buttonEnableCapture
                 // 
-                this.button4.Cursor = System.Windows.Forms.Cursors.Default;
-                this.button4.Location = new System.Drawing.Point(38, 206);
-                this.button4.Name = "button4";
-                this.button4.Size = new System.Drawing.Size(110, 26);
-                this.button4.TabIndex = 316;
-                this.button4.Text = "Enable Capture";
-                this.button4.UseVisualStyleBackColor = true;
-                this.button4.Click += new System.EventHandler(this.buttonEnableCapture_Click);
+                this.buttonEnableCapture.Cursor = System.Windows.Forms.Cursors.Default;
+                this.buttonEnableCapture.Location = new System.Drawing.Point(38, 206);
+                this.buttonEnableCapture.Name = "buttonEnableCapture";
+                this.buttonEnableCapture.Size = new System.Drawing.Size(110, 26);
+                this.buttonEnableCapture.TabIndex = 316;
+                this.buttonEnableCapture.Text = "Enable Capture";
+                this.buttonEnableCapture.UseVisualStyleBackColor = true;
+                this.buttonEnableCapture.Click += new System.EventHandler(this.buttonEnableCapture_Click);
                 // 
                 // labelDataTrace
                 // 

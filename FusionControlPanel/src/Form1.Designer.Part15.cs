@@ -525,7 +525,7 @@ namespace FusionControlPanel
             // timerFluke
             // 
             this.timerFluke.Interval = 500;
-            this.timerFluke.Tick += new System.EventHandler(this.timer2_Tick);
+            this.timerFluke.Tick += new System.EventHandler(this.timerFluke_Tick);
             // 
             // saveFileDialogTxt
             // 
@@ -593,7 +593,7 @@ namespace FusionControlPanel
             // 
             this.timerRTUpdate.Enabled = true;
             this.timerRTUpdate.Interval = 10000;
-            this.timerRTUpdate.Tick += new System.EventHandler(this.timer_RTUpdate_tick);
+            this.timerRTUpdate.Tick += new System.EventHandler(this.timerRTUpdate_Tick);
             // 
             // label105
             // 

@@ -937,7 +937,7 @@ namespace FusionControlPanel
             _fluke45I.Close();
         }
 
-        private void timer2_Tick(object sender, EventArgs e)
+        private void timerFluke_Tick(object sender, EventArgs e)
         {
             double a = 0;
             double b = 0;

@@ -135,7 +135,7 @@ namespace FusionControlPanel.Tests
 
                     // One tick of timerFluke: with the calibrator in standby the line meters read the
                     // controller's line voltages (legs A-C); the current meter its analog output, off here.
-                    FormRun.Click(form, "timer2_Tick");
+                    FormRun.Click(form, "timerFluke_Tick");
                     Assert.Equal(bench.Register(eFusionParam.MP220_Line_Voltage_A, 10), Number(FormRun.Field<Label>(form, "labelFluke45A").Text), 1.0);
                     Assert.Equal(bench.Register(eFusionParam.MP225_Line_Voltage_B, 10), Number(FormRun.Field<Label>(form, "labelFluke45B").Text), 1.0);
                     Assert.Equal(bench.Register(eFusionParam.MP230_Line_Voltage_C, 10), Number(FormRun.Field<Label>(form, "labelFluke45C").Text), 1.0);

@@ -197,7 +197,7 @@ namespace FusionControlPanel.Tests
                 List<string> boxes = FormRun.Run(form =>
                 {
                     FormRun.Connect(form);
-                    FormRun.Click(form, "buttonToggleSelectionsoOff_Click");
+                    FormRun.Click(form, "buttonToggleSelectionsOff_Click");
                     FormRun.Click(form, "buttonSelectLineA_Click");
                     // A trace of fewer than 2 cycles is raised to 2 first.
                     s.Model.Registers[(int)eFusionParam.XP1853_DataTrace_Cycles] = 1;
