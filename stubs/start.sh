@@ -61,7 +61,7 @@ fi
 export FTD2XX_DEVICES="08120001=127.0.0.1:$usbport"
 echo "controller stand-in: Modbus TCP 127.0.0.1:$tcpport, USB 08120001 (127.0.0.1:$usbport), RS-485 $workdir/COM3"
 
-# ---- Instrument stand-ins (H7): Fluke 5520 calibrator on ./COM1, Fluke 45 meters A, B, C on ./COM8, ./COM6,
+# ---- Instrument stand-ins: Fluke 5520 calibrator on ./COM1, Fluke 45 meters A, B, C on ./COM8, ./COM6,
 # ./COM7 and the current meter on ./COM9; the meters read the controller stand-in over Modbus TCP. The Yokogawa
 # WT3000 is the TmctlAPINet stand-in inside the program (appSetting WT3000Address).
 instruments=$(ls stubs/Instruments/bin/*/net48/Instruments.exe | head -1)
