@@ -16,23 +16,6 @@ namespace FusionControlPanel.Tests
     /// </summary>
     public class CommandJobTests
     {
-        // Answers a file dialog as the user does: the path typed in the file name box, then Save/Open.
-        private static Func<Form, bool> FileAnswer(Func<string> path)
-        {
-            return window =>
-            {
-                if (!window.GetType().FullName.EndsWith("+DialogForm")) return false;
-                Button button = null;
-                foreach (Control c in window.Controls)
-                {
-                    if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = path();
-                    if (c is Button && (c.Text == "Save" || c.Text == "Open")) button = (Button)c;
-                }
-                button.PerformClick();
-                return true;
-            };
-        }
-
         private static string TempDir()
         {
             string dir = Path.Combine(Path.GetTempPath(), "jb-" + Guid.NewGuid().ToString("N"));
@@ -80,7 +63,7 @@ namespace FusionControlPanel.Tests
                         FormRun.Click(form, "buttonLoad_Click");
 
                         FormRun.Click(form, "buttonProcessXMLFiles_Click");
-                    }, FileAnswer(() => saved));
+                    }, FormRun.FileAnswer(() => saved));
 
                     Assert.Contains("No connection to FUSION Power Controller", boxes);
                     Assert.DoesNotContain(boxes, b => b.Contains("Exception"));
@@ -199,7 +182,7 @@ namespace FusionControlPanel.Tests
                         FormRun.Click(form, "buttonGetFaults_Click");
                         retrieved = FormRun.Field<bool>(form, "bFaultHistoryRetrieved");
                         FormRun.Click(form, "ClearError_Click");
-                    }, FileAnswer(() => Path.Combine(dir, "faults.txt")));
+                    }, FormRun.FileAnswer(() => Path.Combine(dir, "faults.txt")));
 
                     Assert.Equal(new[] { "No connection to FUSION Power Controller", "Clearing the fault history is not reversible" }, boxes.Skip(boxes.Count - 2));
                     Assert.True(retrieved);

@@ -249,13 +249,7 @@ namespace FusionControlPanel.Tests
                         Assert.Single(File.ReadAllLines(csv));
                         form.Close();
                         Assert.True(form.IsDisposed);
-                    }, window =>
-                    {
-                        if (!window.GetType().FullName.EndsWith("+DialogForm")) return false;
-                        window.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = csv;
-                        window.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-                        return true;
-                    });
+                    }, FormRun.FileAnswer(() => csv));
                     Assert.InRange(buffered, 1, 10);
                     string[] lines = File.ReadAllLines(csv);
                     Assert.Equal(1 + buffered, lines.Length);

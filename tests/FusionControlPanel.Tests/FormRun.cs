@@ -118,6 +118,23 @@ namespace FusionControlPanel.Tests
             throw new MissingFieldException(target.GetType().Name, name);
         }
 
+        /// <summary>Answers a file dialog as the user does: the path typed in the file name box, then Save/Open.</summary>
+        public static Func<Form, bool> FileAnswer(Func<string> path)
+        {
+            return window =>
+            {
+                if (!window.GetType().FullName.EndsWith("+DialogForm")) return false;
+                Button button = null;
+                foreach (Control c in window.Controls)
+                {
+                    if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = path();
+                    if (c is Button && (c.Text == "Save" || c.Text == "Open")) button = (Button)c;
+                }
+                button.PerformClick();
+                return true;
+            };
+        }
+
         /// <summary>Calls an event handler (object sender, EventArgs e) by name.</summary>
         public static void Click(object target, string handler)
         {
