@@ -175,8 +175,7 @@ namespace FusionControlPanel
             // Take reading.
             if ((this.timerFluke.Enabled == true) && (_portConnected == true))
             {
-                // Measure writes through ref. If it returns false, this value is still sent as the
-                // calibration value.
+                // Measure writes through ref. If it returns false, no calibration value is sent.
                 double currReading = 0.0;
 
                 // Stop the Live Value Timer.
@@ -205,10 +204,10 @@ namespace FusionControlPanel
                 {
                     // Convert mA value to string.
                     this.labelFluke45I.Text = string.Format("{0:f3}", currReading * 1000.0);
-                }
 
-                // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                    // Calculate the setpoint.
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                }
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -255,10 +254,10 @@ namespace FusionControlPanel
                 {
                     // Convert mA value to string.
                     this.labelFluke45I.Text = string.Format("{0:f3}", currReading * 1000.0);
-                }
 
-                // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                    // Calculate the setpoint.
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                }
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -302,10 +301,10 @@ namespace FusionControlPanel
                 {
                     // Convert mA value to string.
                     this.labelFluke45I.Text = string.Format("{0:f3}", currReading * 1000.0);
-                }
 
-                // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                    // Calculate the setpoint.
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                }
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -349,10 +348,10 @@ namespace FusionControlPanel
                 {
                     // Convert mA value to string.
                     this.labelFluke45I.Text = string.Format("{0:f3}", currReading * 1000.0);
-                }
 
-                // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                    // Calculate the setpoint.
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                }
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -396,10 +395,10 @@ namespace FusionControlPanel
                 {
                     // Convert mA value to string.
                     this.labelFluke45I.Text = string.Format("{0:f3}", currReading * 1000.0);
-                }
 
-                // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                    // Calculate the setpoint.
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                }
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -443,10 +442,10 @@ namespace FusionControlPanel
                 {
                     // Convert mA value to string.
                     this.labelFluke45I.Text = string.Format("{0:f3}", currReading * 1000.0);
-                }
 
-                // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                    // Calculate the setpoint.
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                }
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -490,10 +489,10 @@ namespace FusionControlPanel
                 {
                     // Convert mA value to string.
                     this.labelFluke45I.Text = string.Format("{0:f3}", currReading * 1000.0);
-                }
 
-                // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                    // Calculate the setpoint.
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                }
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -537,10 +536,10 @@ namespace FusionControlPanel
                 {
                     // Convert mA value to string.
                     this.labelFluke45I.Text = string.Format("{0:f3}", currReading * 1000.0);
-                }
 
-                // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                    // Calculate the setpoint.
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                }
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -585,10 +584,10 @@ namespace FusionControlPanel
                 {
                     // Convert mA value to string.
                     this.labelFluke45I.Text = string.Format("{0:f3}", currReading * 1000.0);
-                }
 
-                // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                    // Calculate the setpoint.
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                }
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -632,10 +631,10 @@ namespace FusionControlPanel
                 {
                     // Convert mA value to string.
                     this.labelFluke45I.Text = string.Format("{0:f3}", currReading * 1000.0);
-                }
 
-                // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                    // Calculate the setpoint.
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                }
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -679,10 +678,10 @@ namespace FusionControlPanel
                 {
                     // Convert mA value to string.
                     this.labelFluke45I.Text = string.Format("{0:f3}", currReading * 1000.0);
-                }
 
-                // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                    // Calculate the setpoint.
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                }
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;
@@ -726,10 +725,10 @@ namespace FusionControlPanel
                 {
                     // Convert mA value to string.
                     this.labelFluke45I.Text = string.Format("{0:f3}", currReading * 1000.0);
-                }
 
-                // Calculate the setpoint.
-                _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                    // Calculate the setpoint.
+                    _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(currReading * 1000.0 * 100.0));
+                }
 
                 // Restore the Cursor to normal.
                 this.Cursor = Cursors.Default;

@@ -31,6 +31,7 @@ namespace FusionControlPanel
                 Thread.Sleep(500);
                 
                 double meas = 0;
+                bool measured = false;
                 // With bUseMeterAOnly, meter A reads every channel. Otherwise the B channels use
                 // meter B.
                 if (bUseMeterAOnly)
@@ -38,6 +39,7 @@ namespace FusionControlPanel
                     if (_fluke45A.Measure(ref meas))
                     {
                         labelFluke45A.Text = String.Format("{0:f3}", meas);
+                        measured = true;
                     }
                 }
                 else
@@ -45,11 +47,13 @@ namespace FusionControlPanel
                     if (_fluke45B.Measure(ref meas))
                     {
                         labelFluke45B.Text = String.Format("{0:f3}", meas);
+                        measured = true;
                     }
                 }
+                if (measured)
                 {
-                    // If Measure fails, meas stays 0 and an offset of 0 is still written. The
-                    // value is sent in hundredths, so 1.234 gives 123.
+                    // Written only when the meter gave a reading. The value is sent in
+                    // hundredths, so 1.234 gives 123.
                     _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
@@ -76,12 +80,14 @@ namespace FusionControlPanel
                 _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (UInt32)CAL392.CD_HIGH);
                 Thread.Sleep(500);
                 double meas = 0;
+                bool measured = false;
                 // The C channels use meter C unless bUseMeterAOnly is set.
                 if (bUseMeterAOnly)
                 {
                     if (_fluke45A.Measure(ref meas))
                     {
                         labelFluke45A.Text = String.Format("{0:f3}", meas);
+                        measured = true;
                     }
                 }
                 else
@@ -89,8 +95,10 @@ namespace FusionControlPanel
                     if (_fluke45C.Measure(ref meas))
                     {
                         labelFluke45C.Text = String.Format("{0:f3}", meas);
+                        measured = true;
                     }
                 }
+                if (measured)
                 {
                     _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
@@ -116,11 +124,13 @@ namespace FusionControlPanel
                 _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.AB_LOW);
                 Thread.Sleep(500);
                 double meas = 0;
+                bool measured = false;
                 if (bUseMeterAOnly)
                 {
                     if (_fluke45A.Measure(ref meas))
                     {
                         labelFluke45A.Text = String.Format("{0:f3}", meas);
+                        measured = true;
                     }
                 }
                 else
@@ -128,8 +138,10 @@ namespace FusionControlPanel
                     if (_fluke45C.Measure(ref meas))
                     {
                         labelFluke45C.Text = String.Format("{0:f3}", meas);
+                        measured = true;
                     }
                 }
+                if (measured)
                 {
                     _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
@@ -158,8 +170,6 @@ namespace FusionControlPanel
                 if (_fluke45A.Measure(ref meas))
                 {
                     labelFluke45A.Text = String.Format("{0:f3}", meas);
-                }
-                {
                     _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
@@ -187,8 +197,6 @@ namespace FusionControlPanel
                 if (_fluke45A.Measure(ref meas))
                 {
                     labelFluke45A.Text = String.Format("{0:f3}", meas);
-                }
-                {
                     _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
@@ -217,8 +225,6 @@ namespace FusionControlPanel
                 if (_fluke45A.Measure(ref meas))
                 {
                     labelFluke45A.Text = String.Format("{0:f3}", meas);
-                }
-                {
                     _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
@@ -242,11 +248,13 @@ namespace FusionControlPanel
                 _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CD_HIGH);
                 Thread.Sleep(500);
                 double meas = 0;
+                bool measured = false;
                 if (bUseMeterAOnly)
                 {
                     if (_fluke45A.Measure(ref meas))
                     {
                         labelFluke45A.Text = String.Format("{0:f3}", meas);
+                        measured = true;
                     }
                 }
                 else
@@ -254,8 +262,10 @@ namespace FusionControlPanel
                     if (_fluke45B.Measure(ref meas))
                     {
                         labelFluke45B.Text = String.Format("{0:f3}", meas);
+                        measured = true;
                     }
                 }
+                if (measured)
                 {
                     _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
@@ -280,11 +290,13 @@ namespace FusionControlPanel
                 _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.CD_HIGH);
                 Thread.Sleep(500);
                 double meas = 0;
+                bool measured = false;
                 if (bUseMeterAOnly)
                 {
                     if (_fluke45A.Measure(ref meas))
                     {
                         labelFluke45A.Text = String.Format("{0:f3}", meas);
+                        measured = true;
                     }
                 }
                 else
@@ -292,8 +304,10 @@ namespace FusionControlPanel
                     if (_fluke45C.Measure(ref meas))
                     {
                         labelFluke45C.Text = String.Format("{0:f3}", meas);
+                        measured = true;
                     }
                 }
+                if (measured)
                 {
                     _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
@@ -322,8 +336,6 @@ namespace FusionControlPanel
                 if (_fluke45A.Measure(ref meas))
                 {
                     labelFluke45A.Text = String.Format("{0:f3}", meas);
-                }
-                {
                     _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
@@ -350,8 +362,6 @@ namespace FusionControlPanel
                 if (_fluke45A.Measure(ref meas))
                 {
                     labelFluke45A.Text = String.Format("{0:f3}", meas);
-                }
-                {
                     _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;
@@ -375,11 +385,13 @@ namespace FusionControlPanel
                 _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.AB_LOW);
                 Thread.Sleep(500);
                 double meas = 0;
+                bool measured = false;
                 if (bUseMeterAOnly)
                 {
                     if (_fluke45A.Measure(ref meas))
                     {
                         labelFluke45A.Text = String.Format("{0:f3}", meas);
+                        measured = true;
                     }
                 }
                 else
@@ -387,8 +399,10 @@ namespace FusionControlPanel
                     if (_fluke45B.Measure(ref meas))
                     {
                         labelFluke45B.Text = String.Format("{0:f3}", meas);
+                        measured = true;
                     }
                 }
+                if (measured)
                 {
                     _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
@@ -413,11 +427,13 @@ namespace FusionControlPanel
                 _Fusion.SetParameter(eFusionParam.CAL392Cal_Signal_Select, (uint)CAL392.AB_LOW);
                 Thread.Sleep(500);
                 double meas = 0;
+                bool measured = false;
                 if (bUseMeterAOnly)
                 {
                     if (_fluke45A.Measure(ref meas))
                     {
                         labelFluke45A.Text = String.Format("{0:f3}", meas);
+                        measured = true;
                     }
                 }
                 else
@@ -425,8 +441,10 @@ namespace FusionControlPanel
                     if (_fluke45C.Measure(ref meas))
                     {
                         labelFluke45C.Text = String.Format("{0:f3}", meas);
+                        measured = true;
                     }
                 }
+                if (measured)
                 {
                     _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
@@ -454,8 +472,6 @@ namespace FusionControlPanel
                 if (_fluke45A.Measure(ref meas))
                 {
                     labelFluke45A.Text = String.Format("{0:f3}", meas);
-                }
-                {
                     _Fusion.SetParameter(eFusionParam.CAL393Cal_Signal_Value, (uint)(meas * 100));
                 }
                 this.Cursor = Cursors.Default;

@@ -1012,10 +1012,10 @@ namespace FusionControlPanel
                 if (_fluke45A.Measure(ref volts))
                 {
                     labelFluke45A.Text = string.Format("{0:f3}", volts);
+                    // The offset is the measured volts times 100. If Measure fails, no offset is
+                    // written.
+                    _Fusion.SetParameter(eFusionParam.eFP_VMonOffset, (uint)(volts * 100.0f));
                 }
-                // The offset is the measured volts times 100. If Measure fails, volts stays 0 and
-                // an offset of 0 is still written.
-                _Fusion.SetParameter(eFusionParam.eFP_VMonOffset, (uint)(volts * 100.0f));
 
                 Cursor = Cursors.Default;
 
@@ -1045,8 +1045,8 @@ namespace FusionControlPanel
                 if (_fluke45A.Measure(ref volts))
                 {
                     labelFluke45A.Text = string.Format("{0:f3}", volts);
+                    _Fusion.SetParameter(eFusionParam.eFP_VMonOffset, (uint)(volts * 100.0f));
                 }
-                _Fusion.SetParameter(eFusionParam.eFP_VMonOffset, (uint)(volts * 100.0f));
 
                 Cursor = Cursors.Default;
 
@@ -1073,6 +1073,7 @@ namespace FusionControlPanel
                 _Fusion.SetParameter(eFusionParam.eFP_VMonCalNV, 4);
                 System.Threading.Thread.Sleep(500);
                 double volts = 0;
+                bool measured = false;
 
                 // With bUseMeterAOnly set, line B is measured on meter A, so one meter can serve
                 // every line.
@@ -1081,6 +1082,7 @@ namespace FusionControlPanel
                     if (_fluke45A.Measure(ref volts))
                     {
                         labelFluke45A.Text = string.Format("{0:f3}", volts);
+                        measured = true;
                     }
                 }
                 else
@@ -1088,10 +1090,12 @@ namespace FusionControlPanel
                     if (_fluke45B.Measure(ref volts))
                     {
                         labelFluke45B.Text = string.Format("{0:f3}", volts);
+                        measured = true;
                     }
                 }
 
-                _Fusion.SetParameter(eFusionParam.eFP_VMonOffset, (uint)(volts * 100.0f));
+                if (measured)
+                    _Fusion.SetParameter(eFusionParam.eFP_VMonOffset, (uint)(volts * 100.0f));
 
                 Cursor = Cursors.Default;
 

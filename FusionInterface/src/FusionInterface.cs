@@ -500,6 +500,8 @@ namespace Fusion.Interface
                     foreach (KeyValuePair<eFusionParam, FusionParamConnector> item in paramDict)
                     {
                         fp = (eFusionParam)item.Key;
+                        // Registers above 663 are not fetched: those parameters keep their values.
+                        if ((int)fp > 663) continue;
                         len = (int)item.Value._length;
                         if (len == 1)
                         {

@@ -33,6 +33,8 @@ namespace FusionControlPanel.Tests
                 standIn.Model.Registers[(int)eFusionParam.CP606_Serial_Number] = 0x00BC;
                 standIn.Model.Registers[(int)eFusionParam.CP606_Serial_Number + 1] = 0x614E;
                 FusionInterface fusion = ConnectTcp();
+                // The blocks end at register 663: a parameter above them keeps the value it holds.
+                fusion.paramDict[eFusionParam.XP1853_DataTrace_Cycles].SetValue(5);
                 try
                 {
                     fusion.FetchParams2();
@@ -43,6 +45,7 @@ namespace FusionControlPanel.Tests
                 }
                 Assert.Equal(4321, fusion.paramDict[eFusionParam.SP008_Full_Scale_Voltage_Zone_1].GetValue());
                 Assert.Equal(12345678, fusion.paramDict[eFusionParam.CP606_Serial_Number].GetValue());
+                Assert.Equal(5, fusion.paramDict[eFusionParam.XP1853_DataTrace_Cycles].GetValue());
             }
         }
 

@@ -187,6 +187,7 @@ namespace FusionControlPanel.Tests
         {
             using (Bench bench = Bench.Start())
             {
+                ControllerModel model = bench.Controller.Model;
                 List<string> boxes = Connected(form =>
                 {
                     FormRun.Click(form, "buttonFluke45_Click");
@@ -196,12 +197,16 @@ namespace FusionControlPanel.Tests
 
                     FormRun.Click(form, "buttonLoadIAMid_Click");
                     Assert.Equal("6.250", FormRun.Field<Label>(form, "labelFluke45I").Text);
+                    Assert.Equal((uint)CAL391.CURRENT_A, model.GetValue((int)eFusionParam.CAL391Cal_Channel));
+                    Assert.Equal((uint)CAL392.MID_12, model.GetValue((int)eFusionParam.CAL392Cal_Signal_Select));
+
+                    // A meter that gives no reading leaves the calibration value as it was.
+                    bench.Instruments.Dispose();
+                    FormRun.Click(form, "buttonLoadIAHi_Click");
+                    Assert.Equal((uint)CAL392.CURRENT_HI, model.GetValue((int)eFusionParam.CAL392Cal_Signal_Select));
                     FormRun.Click(form, "buttonFluke45Close_Click");
                 });
                 Assert.Empty(boxes);
-                ControllerModel model = bench.Controller.Model;
-                Assert.Equal((uint)CAL391.CURRENT_A, model.GetValue((int)eFusionParam.CAL391Cal_Channel));
-                Assert.Equal((uint)CAL392.MID_12, model.GetValue((int)eFusionParam.CAL392Cal_Signal_Select));
                 Assert.Equal((uint)(Number("+6.2500E-3") * 1000.0 * 100.0), model.GetValue((int)eFusionParam.CAL393Cal_Signal_Value));
             }
         }
